@@ -1,0 +1,2 @@
+// Stand-in for the VfpClient library (placeholder while being written).
+namespace VfpClient { }

@@ -217,7 +217,7 @@ namespace FrameworkConversorG5.Procedimentos
         /// Copies an object graph recursively. Properties named in propertyNamesToSetDefaultValues
         /// are reset at every nesting level instead of being copied.
         /// </summary>
-        public static object DeepClone(this object objeto, string[] propertyNamesToSetDefaultValues = null)
+        public static object DeepClone(this object objeto, params string[] propertyNamesToSetDefaultValues)
         {
             if (objeto == null)
                 return null;
@@ -279,7 +279,8 @@ namespace FrameworkConversorG5.Procedimentos
                 try
                 {
                     // creates a shallow copy of the object through AutoMapper
-                    objCopia = AutoMapper.Mapper.DynamicMap(objeto, objeto.GetType(), objeto.GetType());
+                    var tipo = objeto.GetType();
+                    objCopia = new AutoMapper.MapperConfiguration(cfg => cfg.CreateMap(tipo, tipo)).CreateMapper().Map(objeto, tipo, tipo);
                 }
                 catch (Exception)
                 {

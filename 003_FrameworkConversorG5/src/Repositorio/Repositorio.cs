@@ -120,7 +120,7 @@ namespace FrameworkConversorG5.Repositorio
 
        public void SalvarRelacaoProdutoPessoa(RelacaoProdutoPessoaCompletoDto relacaoProdutoPessoa)
        {
-           ServiceHelper.Using<RelacaoProdutoPessoaServiceClient>(new RelacaoProdutoPessoaServiceClient(), r => r.SalvarRelacaoProdutoPessoa(relacaoProdutoPessoa));
+           ServiceHelper.Using<RelacaoProdutoPessoaServiceClient>(new RelacaoProdutoPessoaServiceClient(), r => r.SalvarRelacaoProdutoPessoa(new[] { relacaoProdutoPessoa }));
        }
 
        public void SalvarListaPessoa(IList<PessoaCompletaDto> pessoas)

@@ -32,7 +32,7 @@ namespace FrameworkConversorG5.Db.AtualizarInformacoes
 
                 var ePesoa = new EmitenteCompletoDto();
                 ePesoa.Id = 1;
-                ePesoa.RamoDeAtividade = ConversorServicoG5.ServiceReference.RamoDeAtividade.ProdutoEServico;
+                ePesoa.RamoDeAtividade = ConversorServicoG5.ServiceReference.RamoDeAtividade.Comercio;
 
                 // Only the exact text "SimplesNacional" selects Simples Nacional; any other value,
                 // including null, gives the normal regime.

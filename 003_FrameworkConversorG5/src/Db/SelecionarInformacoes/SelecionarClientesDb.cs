@@ -771,7 +771,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         DataInclusao = objetoPessoa.DataInclusao,
                         TipoCadastro = 1,
                         Nome = objetoPessoa.Nome,
-                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Juridica : TipoCalculo.Fisica,
+                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,
                         Observacao = objetoPessoa.Observacao,
                         Cliente = _clientes.FirstOrDefault( c => c.Id == Convert.ToInt32( objetoPessoa.Id ) ),
@@ -954,7 +954,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         {
                             Id = objetoEmail.Id,
                             Endereco = objetoEmail.Email,
-                            Funcao = FuncaoEnderecoEletronico.Pessoal
+                            Funcao = FuncaoEnderecoEletronico.Principal
                         };
 
                         var pessoa = _pessoas.FirstOrDefault( p => p.Id == Convert.ToInt32( objetoEmail.Id ) );
@@ -1071,7 +1071,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             var idCnpj = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.CnpjPessoaJuridica,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj,
                                 Numero = objetoDocumento.Cnpj
                             };
 
@@ -1093,7 +1093,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             var idCnpj = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.CnpjPessoaJuridica,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj,
                                 Numero = "Convertido"
                             };
 
@@ -1112,7 +1112,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             var idIe = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = objetoDocumento.Ie
                             };
 
@@ -1129,7 +1129,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             var idIe = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = "Convertido"
                             };
 

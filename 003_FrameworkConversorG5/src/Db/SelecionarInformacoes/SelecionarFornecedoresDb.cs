@@ -729,7 +729,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         DataInclusao = objetoPessoa.DataInclusao,
                         TipoCadastro = 1,
                         Nome = objetoPessoa.Nome,
-                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Juridica : TipoCalculo.Fisica,
+                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,
                         Observacao = objetoPessoa.Observacao,
                         Fornecedor = _fornecedores.FirstOrDefault(c => c.Id == Convert.ToInt32(objetoPessoa.Id)),
@@ -772,7 +772,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         Numero = objetoEndereco.Numero,
                         Complemento = objetoEndereco.Complemento,
                         Bairro = objetoEndereco.Bairro,
-                        Tipo = ConversorServicoG5.ServiceReference.Endereco.Padrao
+                        Tipo = ConversorServicoG5.ServiceReference.Endereco.Principal
                     };
 
                     foreach (var municipio in municipios)
@@ -895,7 +895,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         {
                             Id = objetoEmail.Id,
                             Endereco = objetoEmail.Email,
-                            Funcao = FuncaoEnderecoEletronico.Padrao
+                            Funcao = FuncaoEnderecoEletronico.Principal
                         };
 
                         var pessoaEmail =
@@ -1067,7 +1067,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             DocumentoCompletoDto obj = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = objetoDocumento.Ie
                             };
 
@@ -1087,7 +1087,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             DocumentoCompletoDto obj = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = "Convertido"
                             };
 

@@ -280,7 +280,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         percentualEstadualCompletoDto.PercentualBaseCalculoSt = decimal.Zero;
                         percentualEstadualCompletoDto.PercentualMva = decimal.Zero;
                         percentualEstadualCompletoDto.PercentualInterno = decimal.Zero;
-                        percentualEstadualCompletoDto.TipoCalculo = TipoCalculo.PorPercentual;
+                        percentualEstadualCompletoDto.TipoCalculo = TipoCalculo.Contribuinte;
                         percentualEstadualCompletoDto.PercentualDiferimento = decimal.Zero;
                         // Only one of the two links gets the rule Id. The other gets
                         // Convert.ToInt32(null), which is 0. For crt "S" the CSOSN link is set;
@@ -588,16 +588,16 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         produtoCompleto.CodigoBarra = null;
                     }
 
-                    // Barcode length picks the standard. Exactly 13 chars gives EAN13, 8 to 12
-                    // chars give EAN8, and anything else gives Interno. That includes null, empty
+                    // Barcode length picks the standard. Exactly 13 chars gives Ean13, 8 to 12
+                    // chars give Ean8, and anything else gives Interno. That includes null, empty
                     // or a 14-char code; for example "7891234" (7 chars) is Interno.
                     if (produtoCompleto.CodigoBarra != null && produtoCompleto.CodigoBarra.Length == 13)
                     {
-                        produtoCompleto.PadraoBarra = ProdutosPadraoBarras.EAN13;
+                        produtoCompleto.PadraoBarra = ProdutosPadraoBarras.Ean13;
                     }
                     else if (produtoCompleto.CodigoBarra != null && produtoCompleto.CodigoBarra.Length >= 8 && produtoCompleto.CodigoBarra.Length < 13)
                     {
-                        produtoCompleto.PadraoBarra = ProdutosPadraoBarras.EAN8;
+                        produtoCompleto.PadraoBarra = ProdutosPadraoBarras.Ean8;
                     }
                     else
                     {
@@ -629,15 +629,15 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         }
                         else if (linha.ItemArray[origem].ToString().Trim() == "Controlado")
                         {
-                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.ComMedicamento;
+                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.Controlado;
                         }
                         else if (linha.ItemArray[origem].ToString().Trim() == "Grade")
                         {
-                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.ComGrade;
+                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.Grade;
                         }
                         else if (linha.ItemArray[origem].ToString().Trim() == "Serial")
                         {
-                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.ComNumeroSerial;
+                            produtoCompleto.Classificacao = ClassificacaoDosProdutos.Serial;
                         }
                         else
                         {
@@ -659,7 +659,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
 
                     // Only ComMedicamento products get a medicine record. Its Id equals the
                     // product Id, which is how line 604 finds it.
-                    if (produtoCompleto.Classificacao == ClassificacaoDosProdutos.ComMedicamento)
+                    if (produtoCompleto.Classificacao == ClassificacaoDosProdutos.Controlado)
                     {
                         var medicamento = new MedicamentoCompletoDto();
 
@@ -682,7 +682,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         medicamento.Formula = null;
                         medicamento.ClasseTerapeutica = ClasseTerapeutica.Antimicrobiano;
                         medicamento.UnidadeMedidaMedicamento = UnidadeMedidaMedicamento.Item;
-                        medicamento.UsoProlongado = UsoProlongado.Nao;
+                        medicamento.UsoProlongado = UsoProlongado.NaoInformado;
                         medicamento.PrecoUnitarioApresentacao = decimal.Zero;
                         medicamento.UnidadeFarmacotecnica = UnidadeFarmacotecnica.Comprimido;
                         medicamento.QuantidadeUnidadeFarmacotecnica = decimal.Zero;

@@ -670,7 +670,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                         DataInclusao = objetoPessoa.DataInclusao,
                         TipoCadastro = 8,
                         Nome = objetoPessoa.Nome,
-                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.CalculadoPeloGrossTotal : TipoCalculo.CalculadoPeloLiquidoNotasAposProcessoFinalizado,
+                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,
                         Observacao = objetoPessoa.Observacao,
                         Cliente = null,
@@ -939,7 +939,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.CNPJ,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj,
                                 Numero = objetoDocumento.Cnpj
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -954,7 +954,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.CNPJ,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj,
                                 Numero = "Convertido"
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -970,7 +970,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = objetoDocumento.Ie
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -985,7 +985,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = "Convertido"
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -1036,7 +1036,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.RegistroGeral,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Rg,
                                 Numero = objetoDocumento.Rg
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -1051,7 +1051,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                             var documentos = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.RegistroGeral,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Rg,
                                 Numero = "Convertido"
                             };
                             var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));

@@ -46,7 +46,7 @@ namespace FrameworkConversorG5.Dbf.AtualizarInformacoes
                 var documentoCompletoDto = new DocumentoCompletoDto
                 {
                     Id = 1,
-                    Tipo = Documento.CNPJ,
+                    Tipo = Documento.Cnpj,
                     Numero = cnpj,
                     DataExpedicao = null,
                     OrgaoEmissor = null,

@@ -869,15 +869,15 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         Nome = objetoPessoa.Nome
                     };
 
-                    // Companies get the Reducao calculation type and individuals get Hibrido,
+                    // Companies get the Contribuinte calculation type and individuals get NaoContribuinte,
                     // following the CNPJ test in InformacoesClientes.
                     if (objetoPessoa.FisJur == "J")
                     {
-                        pessoa.TipoCalculo = TipoCalculo.Reducao;
+                        pessoa.TipoCalculo = TipoCalculo.Contribuinte;
                     }
                     else
                     {
-                        pessoa.TipoCalculo = TipoCalculo.Hibrido;
+                        pessoa.TipoCalculo = TipoCalculo.NaoContribuinte;
                     }
 
                     pessoa.DiaAcerto = objetoPessoa.DiaAcerto;
@@ -1084,7 +1084,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         {
                             Id = objetoEmail.Id,
                             Endereco = objetoEmail.Email,
-                            Funcao = FuncaoEnderecoEletronico.Pessoal
+                            Funcao = FuncaoEnderecoEletronico.Principal
                         };
 
                         var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEmail.Id));
@@ -1237,7 +1237,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             DocumentoCompletoDto documento = new DocumentoCompletoDto()
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = objetoDocumento.Ie
                             };
 

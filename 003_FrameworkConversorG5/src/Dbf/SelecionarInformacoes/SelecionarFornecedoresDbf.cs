@@ -687,7 +687,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
         /// <summary>
         /// Builds the person record for every row. It must run after Fornecedores, Fisica and
         /// Juridica, or those links come out null. Only one of Fisica or Juridica is ever found for
-        /// a given Id. Companies get TipoCalculo.Aproximado and individuals get TipoCalculo.Exato.
+        /// a given Id. Companies get TipoCalculo.Contribuinte and individuals get TipoCalculo.NaoContribuinte.
         /// </summary>
         public void Pessoa()
         {
@@ -702,7 +702,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         DataInclusao = objetoPessoa.DataInclusao,
                         TipoCadastro = 1,
                         Nome = objetoPessoa.Nome,
-                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Aproximado : TipoCalculo.Exato,
+                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,
                         Observacao = objetoPessoa.Observacao,
                         Fornecedor = _fornecedores.FirstOrDefault(c => c.Id == Convert.ToInt32(objetoPessoa.Id)),
@@ -870,7 +870,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         {
                             Id = objetoEmail.Id,
                             Endereco = objetoEmail.Email,
-                            Funcao = FuncaoEnderecoEletronico.Geral
+                            Funcao = FuncaoEnderecoEletronico.Principal
                         };
 
                         var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEmail.Id));
@@ -943,7 +943,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         var telefone = new TelefoneCompletoDto
                         {
                             Id = objetoTelefone.Id,
-                            Tipo = ConversorServicoG5.ServiceReference.Telefone.FAX,
+                            Tipo = ConversorServicoG5.ServiceReference.Telefone.Fax,
                             Numero = objetoTelefone.Fax
                         };
 
@@ -1012,7 +1012,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             var ie = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = objetoDocumento.Ie
                             };
                             var pessoa1 = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));
@@ -1027,7 +1027,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             var ie = new DocumentoCompletoDto
                             {
                                 Id = objetoDocumento.Id,
-                                Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual,
+                                Tipo = ConversorServicoG5.ServiceReference.Documento.Ie,
                                 Numero = "Convertido"
                             };
                             var pessoa1 = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoDocumento.Id));

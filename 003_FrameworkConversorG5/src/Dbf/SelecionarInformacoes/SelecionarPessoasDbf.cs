@@ -956,14 +956,14 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                     pessoa.Nome = objetoPessoa.Nome;
 
-                    // Companies get IcmsIpi and individuals get Icms.
+                    // Companies get Contribuinte and individuals get NaoContribuinte.
                     if (objetoPessoa.FisJur == "J")
                     {
-                        pessoa.TipoCalculo = TipoCalculo.IcmsIpi;
+                        pessoa.TipoCalculo = TipoCalculo.Contribuinte;
                     }
                     else
                     {
-                        pessoa.TipoCalculo = TipoCalculo.Icms;
+                        pessoa.TipoCalculo = TipoCalculo.NaoContribuinte;
                     }
 
                     pessoa.DiaAcerto = objetoPessoa.DiaAcerto;
@@ -1164,7 +1164,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                         email.Endereco = objetoEmail.Email;
 
-                        email.Funcao = FuncaoEnderecoEletronico.Geral;
+                        email.Funcao = FuncaoEnderecoEletronico.Principal;
 
                         var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEmail.Id));
 
@@ -1319,7 +1319,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                             documento.Id = objetoDocumento.Id;
 
-                            documento.Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual;
+                            documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Ie;
 
                             documento.Numero = objetoDocumento.Ie;
 
@@ -1365,7 +1365,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                             documento.Id = objetoDocumento.Id;
 
-                            documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Bi;
+                            documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
 
                             documento.Numero = objetoDocumento.Rg;
 

@@ -273,7 +273,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         percentualDto.PercentualBaseCalculoSt = 0;
                         percentualDto.PercentualMva = 0;
                         percentualDto.PercentualInterno = 0;
-                        percentualDto.TipoCalculo = TipoCalculo.Aliquota;
+                        percentualDto.TipoCalculo = TipoCalculo.Contribuinte;
                         percentualDto.PercentualDiferimento = 0;
 
                         // Convert.ToInt32 on a null string gives 0, so the tax link that does not
@@ -628,11 +628,11 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         else if (row.ItemArray[indiceColunaOrigem].ToString().Trim() == "Serial")
                             produtoCompletoDto.Classificacao = ClassificacaoDosProdutos.Serial;
                         else
-                            produtoCompletoDto.Classificacao = ClassificacaoDosProdutos.Revenda;
+                            produtoCompletoDto.Classificacao = ClassificacaoDosProdutos.Normal;
                     }
                     else
                     {
-                        produtoCompletoDto.Classificacao = ClassificacaoDosProdutos.Revenda;
+                        produtoCompletoDto.Classificacao = ClassificacaoDosProdutos.Normal;
                     }
 
                     produtoCompletoDto.DiasValidade = 0;
@@ -666,9 +666,9 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         medicamento.Formula = null;
                         medicamento.ClasseTerapeutica = ClasseTerapeutica.A;
                         medicamento.UnidadeMedidaMedicamento = UnidadeMedidaMedicamento.Unidade;
-                        medicamento.UsoProlongado = UsoProlongado.Nenhum;
+                        medicamento.UsoProlongado = UsoProlongado.NaoInformado;
                         medicamento.PrecoUnitarioApresentacao = Convert.ToDecimal(0);
-                        medicamento.UnidadeFarmacotecnica = UnidadeFarmacotecnica.Miligrama;
+                        medicamento.UnidadeFarmacotecnica = UnidadeFarmacotecnica.Comprimido;
                         medicamento.QuantidadeUnidadeFarmacotecnica = Convert.ToDecimal(0);
                         posicaoCampos = visaoLayout.Find("USALOTE");
                         if (posicaoCampos != -1)

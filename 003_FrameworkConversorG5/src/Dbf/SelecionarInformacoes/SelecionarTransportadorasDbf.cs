@@ -722,7 +722,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         DataInclusao = objetoPessoa.DataInclusao,
                         TipoCadastro = 8,
                         Nome = objetoPessoa.Nome,
-                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Juridica : TipoCalculo.Fisica,
+                        TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,
                         Observacao = objetoPessoa.Observacao,
                         Cliente = null,
@@ -892,7 +892,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     {
                         Id = objetoEmail.Id,
                         Endereco = objetoEmail.Email,
-                        Funcao = FuncaoEnderecoEletronico.EmailPrincipal
+                        Funcao = FuncaoEnderecoEletronico.Principal
                     };
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEmail.Id));
@@ -928,7 +928,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     {
                         var telefone = new TelefoneCompletoDto();
                         telefone.Id = objetoTelefone.Id;
-                        telefone.Tipo = ConversorServicoG5.ServiceReference.Telefone.Telefone;
+                        telefone.Tipo = ConversorServicoG5.ServiceReference.Telefone.Principal;
                         telefone.Numero = objetoTelefone.Telefone;
                         telefone.Contato = objetoTelefone.Contato;
 

@@ -587,7 +587,8 @@ namespace FrameworkConversorG5.Firebird.Conexao
 
                     // This method never calls Open itself, unlike the other methods; opening is
                     // left to the batch execution.
-                    var exec = new FbBatchExecution(connection, script);
+                    var exec = new FbBatchExecution(connection);
+                    exec.AppendSqlStatements(script);
                     exec.Execute(true);
                 }
                 catch (Exception e)
@@ -707,7 +708,8 @@ namespace FrameworkConversorG5.Firebird.Conexao
                     var protocolo = new FbScript(script);
                     protocolo.Parse();
 
-                    var exec = new FbBatchExecution(connection, protocolo);
+                    var exec = new FbBatchExecution(connection);
+                    exec.AppendSqlStatements(protocolo);
                     exec.Execute(true);
                 }
                 catch (Exception e)

@@ -37,7 +37,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
 
                 var emitente = new EmitenteCompletoDto();
                 emitente.Id = 1;
-                emitente.RamoDeAtividade = RamoDeAtividade.ValorPadrao;
+                emitente.RamoDeAtividade = RamoDeAtividade.Comercio;
                 if (crt == "SimplesNacional")
                 {
                     emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.SimplesNacional;
@@ -59,7 +59,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
                 var cnpjDados = new DocumentoCompletoDto
                 {
                     Id = 1,
-                    Tipo = Documento.CNPJ,
+                    Tipo = Documento.Cnpj,
                     Numero = cnpj,
                     DataExpedicao = null,
                     OrgaoEmissor = null,

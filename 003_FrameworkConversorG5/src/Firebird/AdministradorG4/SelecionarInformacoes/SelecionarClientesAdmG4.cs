@@ -319,11 +319,11 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     if (row.ItemArray[1].ToString().Trim() == "Cnpj")
                         doc.Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj;
                     else if (row.ItemArray[1].ToString().Trim() == "Ie")
-                        doc.Tipo = ConversorServicoG5.ServiceReference.Documento.InscEstadual;
+                        doc.Tipo = ConversorServicoG5.ServiceReference.Documento.Ie;
                     else if (row.ItemArray[1].ToString().Trim() == "Cpf")
                         doc.Tipo = ConversorServicoG5.ServiceReference.Documento.Cpf;
                     else
-                        doc.Tipo = ConversorServicoG5.ServiceReference.Documento.InscMunicipal;
+                        doc.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
 
                     this._campo = "Documento - Cliente";
                     // The number is cast without a null check, so a document row without a number
@@ -554,7 +554,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     email.Endereco = (string)row.ItemArray[2];
                     // Every migrated e-mail is typed as a plain e-mail with the commercial-contact
                     // role.
-                    email.Funcao = FuncaoEnderecoEletronico.ContatoComercial;
+                    email.Funcao = FuncaoEnderecoEletronico.Comercial;
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (p == null) return;

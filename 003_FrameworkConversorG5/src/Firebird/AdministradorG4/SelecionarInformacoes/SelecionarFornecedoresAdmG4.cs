@@ -524,7 +524,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     // DBNull.
                     endereco.Endereco = (string) row.ItemArray[2];
 
-                    endereco.Funcao = FuncaoEnderecoEletronico.Pessoal;
+                    endereco.Funcao = FuncaoEnderecoEletronico.Principal;
 
                     // Column 4 is read as the owner id. If no person matches, the loop stops for
                     // all the remaining e-mail rows.

@@ -169,11 +169,11 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     // Only "Quitados" counts as paid; any other situation is treated as open.
                     if (row.ItemArray[11].ToString().Trim() == "Quitados")
                     {
-                        pagarReceber.Situacao = SituacaoPagarReceber.Pago;
+                        pagarReceber.Situacao = SituacaoPagarReceber.Quitados;
                     }
                     else
                     {
-                        pagarReceber.Situacao = SituacaoPagarReceber.Aberto;
+                        pagarReceber.Situacao = SituacaoPagarReceber.Pendentes;
                     }
 
                     pagarReceber.Estornado = Convert.ToBoolean(row.ItemArray[12]);

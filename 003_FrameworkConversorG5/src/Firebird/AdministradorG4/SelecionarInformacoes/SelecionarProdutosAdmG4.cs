@@ -762,7 +762,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Percentual Icms - PercentualEstadual";
                     tributacaoPercentualEstadualDto.PercentualIcms = (decimal)dataRow.ItemArray[3];
                     _campo = "ModalidadeBaseCalculo St - PercentualEstadual";
-                    tributacaoPercentualEstadualDto.ModalidadeBaseCalculoSt = ModalidadeBaseCalculoSt.ValorDaOperacao;
+                    tributacaoPercentualEstadualDto.ModalidadeBaseCalculoSt = ModalidadeBaseCalculoSt.MargemValorAgregado;
                     _campo = "Percentual Base Calculo St - PercentualEstadual";
                     tributacaoPercentualEstadualDto.PercentualBaseCalculoSt = (decimal)dataRow.ItemArray[5];
                     _campo = "Percentual Mva - PercentualEstadual";
@@ -770,7 +770,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Percentual Interno - PercentualEstadual";
                     tributacaoPercentualEstadualDto.PercentualInterno = (decimal)dataRow.ItemArray[7];
                     _campo = "Tipo Calculo - PercentualEstadual";
-                    tributacaoPercentualEstadualDto.TipoCalculo = TipoCalculo.Porcento;
+                    tributacaoPercentualEstadualDto.TipoCalculo = TipoCalculo.Contribuinte;
                     _campo = "Percentual Diferimento - PercentualEstadual";
                     tributacaoPercentualEstadualDto.PercentualDiferimento = (decimal)dataRow.ItemArray[9];
 
@@ -915,7 +915,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     municipalDto.PercentualBaseCalculo = (decimal)dataRow.ItemArray[3];
                     _campo = "Tipo Tributário - Municipal";
                     // The tax type is fixed; the TIPOTRIBUTARIO and CHAVEPAF columns are not read.
-                    municipalDto.TipoTributario = TributacaoIssqn.Recolhimento;
+                    municipalDto.TipoTributario = TributacaoIssqn.Normal;
                     _campo = "Percentual Irrf - Municipal";
                     municipalDto.PercentualIrrf = (decimal)dataRow.ItemArray[5];
                     _campo = "ValorDispensaIrrf - Municipal";
@@ -1827,7 +1827,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     }
                     else if (dataRow.ItemArray[7].ToString().Trim() == "Arrendondamento")
                     {
-                        produtoEServicoDto.Iat = Iat.Arrendondamento;
+                        produtoEServicoDto.Iat = Iat.Arredondamento;
                     }
                     else
                     {

@@ -84,7 +84,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     pessoa.Imagem = null;
                     // Any value other than "Contribuinte", including null, maps to
                     // NaoContribuinte.
-                    pessoa.TipoCalculo = registro.ItemArray[5].ToString().Trim() == "Contribuinte" ? TipoCalculo.Normal : TipoCalculo.NaoContribuinte;
+                    pessoa.TipoCalculo = registro.ItemArray[5].ToString().Trim() == "Contribuinte" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte;
                     pessoa.DiaAcerto = (int)registro.ItemArray[6];
                     pessoa.Observacao = registro.ItemArray[7] != DBNull.Value ? Convert.ToString(registro.ItemArray[7]) : null;
 
@@ -254,7 +254,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     email.Id = Convert.ToInt32(registro.ItemArray[0]);
                     email.Tipo = EnderecoEletronico.Email;
                     email.Endereco = (string)registro.ItemArray[2];
-                    email.Funcao = FuncaoEnderecoEletronico.Negocio;
+                    email.Funcao = FuncaoEnderecoEletronico.Comercial;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[4]));
                     if (pessoa == null) return;

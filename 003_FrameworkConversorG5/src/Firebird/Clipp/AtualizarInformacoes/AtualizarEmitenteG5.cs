@@ -2,7 +2,6 @@ using FrameworkConversorG5.Firebird.Conexao;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FrameworkConversorG5.Firebird.Clipp.RecuperarInformacoes;
 using FirebirdSql.Data.FirebirdClient;
 using FrameworkConversorG5.Repositorio;
 using ComponentesConversorG5.Erro;
@@ -38,16 +37,16 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
 
                 var emitente = new EmitenteCompletoDto();
                 emitente.Id = 1;
-                emitente.RamoDeAtividade = RamoDeAtividade.Geral;
-                // Only the exact, case-sensitive string "SimplesNacional" selects SN. Any other
+                emitente.RamoDeAtividade = RamoDeAtividade.Comercio;
+                // Only the exact, case-sensitive string "SimplesNacional" selects SimplesNacional. Any other
                 // value, including null or an empty string, selects the other regime.
                 if(crt == "SimplesNacional")
                 {
-                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.SN;
+                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.SimplesNacional;
                 }
                 else
                 {
-                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.RegimePesoadoLucroPresumido;
+                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.RegimeNormal;
                 }
                 
                 // The list is never cleared, so each call adds another emitente and another
@@ -60,7 +59,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                 var doc = new DocumentoCompletoDto();
 
                 doc.Id = 1;
-                doc.Tipo = Documento.CNPJ;
+                doc.Tipo = Documento.Cnpj;
                 doc.Numero = cnpj;
                 doc.DataExpedicao = null;
                 doc.OrgaoEmissor = null;

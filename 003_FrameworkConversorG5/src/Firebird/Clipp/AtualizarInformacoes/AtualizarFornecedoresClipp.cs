@@ -1,6 +1,5 @@
 using FrameworkConversorG5.Firebird.Conexao;
 using System.Linq;
-using FrameworkConversorG5.Firebird.Clipp.RecuperarInformacoes;
 using FirebirdSql.Data.FirebirdClient;
 using FrameworkConversorG5.Repositorio;
 

@@ -103,7 +103,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     // The source system gives no sex, so every individual is migrated as
                     // undefined.
-                    fisica.Sexo = Sexo.Indefinido;
+                    fisica.Sexo = Sexo.NaoInformado;
 
                     _campo = "Apelido - Cliente";
                     if (row.ItemArray[5] != DBNull.Value)
@@ -212,12 +212,12 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     pessoa.Imagem = null;
 
-                    // Only the exact trimmed text "Contribuinte" maps to Normal. Any other value,
-                    // including DBNull, whose ToString is empty, maps to None.
+                    // Only the exact trimmed text "Contribuinte" maps to Contribuinte. Any other value,
+                    // including DBNull, whose ToString is empty, maps to NaoContribuinte.
                     if (row.ItemArray[5].ToString().Trim() == "Contribuinte")
-                        pessoa.TipoCalculo = TipoCalculo.Normal;
+                        pessoa.TipoCalculo = TipoCalculo.Contribuinte;
                     else
-                        pessoa.TipoCalculo = TipoCalculo.None;
+                        pessoa.TipoCalculo = TipoCalculo.NaoContribuinte;
 
                     _campo = "Dia Acerto - Cliente";
                     // This is a direct unboxing cast with no DBNull check. A null or non-int value
@@ -289,7 +289,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
         /// <summary>
         /// Must run after Pessoa, since each document is attached to a person already in _pessoas.
         /// The type text is matched exactly after trimming. Any unrecognised value becomes
-        /// RegistroGeral.
+        /// Rg.
         /// </summary>
         public void Documento()
         {
@@ -305,15 +305,15 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     documento.Id = (int)row.ItemArray[0];
 
                     // Each comparison calls ToString and Trim again, and a DBNull type trims to
-                    // empty, which falls through to RegistroGeral.
+                    // empty, which falls through to Rg.
                     if (row.ItemArray[1].ToString().Trim() == "Cnpj")
                         documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj;
                     else if (row.ItemArray[1].ToString().Trim() == "Ie")
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Ie;
                     else if (row.ItemArray[1].ToString().Trim() == "Cpf")
                         documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cpf;
                     else
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.RegistroGeral;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
 
                     _campo = "Documento - Cliente";
                     // Number has no DBNull check, so a null number throws and is logged as
@@ -541,7 +541,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     // The address has no DBNull check, so a null e-mail throws and is logged under
                     // this label.
                     emeail.Endereco = (string)row.ItemArray[2];
-                    emeail.Funcao = FuncaoEnderecoEletronico.None;
+                    emeail.Funcao = FuncaoEnderecoEletronico.Principal;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (pessoa == null)

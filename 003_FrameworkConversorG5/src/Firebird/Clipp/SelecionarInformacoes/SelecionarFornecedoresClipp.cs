@@ -190,7 +190,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     // becomes an empty string, maps to NaoContribuinte.
                     if (dr.ItemArray[5].ToString().Trim() == "Contribuinte")
                     {
-                        pessoa.TipoCalculo = ConversorServicoG5.ServiceReference.TipoCalculo.ContribuinteIcms;
+                        pessoa.TipoCalculo = ConversorServicoG5.ServiceReference.TipoCalculo.Contribuinte;
                     }
                     else
                     {
@@ -326,15 +326,15 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                         Id = (int)dr.ItemArray[0]
                     };
 
-                    // Unrecognised or null types fall through to Outros. The comparison is exact,
-                    // so a different case such as "CNPJ" also ends up as Outros.
+                    // Unrecognised or null types fall through to Rg. The comparison is exact,
+                    // so a different case such as "CNPJ" also ends up as Rg.
                     if (dr.ItemArray[1].ToString().Trim() == "Cnpj")
                     {
                         documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj;
                     }
                     else if (dr.ItemArray[1].ToString().Trim() == "Ie")
                     {
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.InscricaoEstadual;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Ie;
                     }
                     else if (dr.ItemArray[1].ToString().Trim() == "Cpf")
                     {
@@ -342,7 +342,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     }
                     else
                     {
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Outros;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
                     }
 
                     _campo = "Documento - Fornecedor";

@@ -159,14 +159,14 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                             pagarReceber.Tipo = TipoPagarReceber.Pagar;
                         }
                         // Only "Quitados", plural and after trimming, marks the row as settled;
-                        // every other value becomes Aberto.
+                        // every other value becomes Pendentes.
                         if (linha.ItemArray[11].ToString().Trim() == "Quitados")
                         {
-                            pagarReceber.Situacao = SituacaoPagarReceber.Quitado;
+                            pagarReceber.Situacao = SituacaoPagarReceber.Quitados;
                         }
                         else
                         {
-                            pagarReceber.Situacao = SituacaoPagarReceber.Aberto;
+                            pagarReceber.Situacao = SituacaoPagarReceber.Pendentes;
                         }
                         pagarReceber.Estornado = Convert.ToBoolean(linha.ItemArray[12]);
                         pagarReceber.IdPessoa = Convert.ToInt32(linha.ItemArray[13]);
@@ -208,7 +208,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
         {
             try
             {
-                var repositorio = new Repositorio();
+                var repositorio = new Repositorio.Repositorio();
                 var financeiro = new List<PagarReceberCompletoDto>();
                 _pagarReceber.ForEach(pagRec =>
                 {

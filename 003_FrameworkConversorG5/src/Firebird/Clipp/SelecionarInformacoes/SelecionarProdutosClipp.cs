@@ -1136,7 +1136,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                         }
                         else if (row.ItemArray[7].ToString().Trim() == "Arrendondamento")
                         {
-                            produtoEServico.Iat = Iat.Arrendondamento;
+                            produtoEServico.Iat = Iat.Arredondamento;
                         }
                         else
                         {

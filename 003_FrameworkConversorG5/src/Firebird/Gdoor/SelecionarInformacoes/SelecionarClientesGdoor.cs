@@ -594,7 +594,7 @@ namespace FrameworkConversorG5.Firebird.Gdoor.SelecionarInformacoes
 
                         _campo = "Email - Cliente";
                         email.Endereco = (string)dr.ItemArray[0];
-                        email.Funcao = FuncaoEnderecoEletronico.Pessoal;
+                        email.Funcao = FuncaoEnderecoEletronico.Principal;
 
                         var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[1]));
                         if (pessoa == null) continue;

@@ -558,7 +558,7 @@ where cli.codigo <> '000000' order by 1");
 
                     _campo = "Email - Cliente";
                     eml.Endereco = (string)email.ItemArray[0];
-                    eml.Funcao = ConversorServicoG5.ServiceReference.FuncaoEnderecoEletronico.Profissional;
+                    eml.Funcao = ConversorServicoG5.ServiceReference.FuncaoEnderecoEletronico.Comercial;
 
                     var p = _pessoas.FirstOrDefault(pe => pe.Id == Convert.ToInt32(email.ItemArray[1]));
                     if (p == null)

@@ -35,7 +35,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
                 var emitente = new EmitenteCompletoDto
                 {
                     Id = 1,
-                    RamoDeAtividade = RamoDeAtividade.Atacadista
+                    RamoDeAtividade = RamoDeAtividade.Comercio
                 };
                 if (crt == "SimplesNacional")
                 {
@@ -43,7 +43,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
                 }
                 else
                 {
-                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.LucroReal;
+                    emitente.CodigoDoRegimeTributario = CodigoDoRegimeTributario.RegimeNormal;
                 }
 
                 _emitente.Add(emitente);
@@ -54,7 +54,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
                 var documento = new DocumentoCompletoDto
                 {
                     Id = 1,
-                    Tipo = Documento.CNPJ,
+                    Tipo = Documento.Cnpj,
                     Numero = cnpj,
                     DataExpedicao = null,
                     OrgaoEmissor = null,

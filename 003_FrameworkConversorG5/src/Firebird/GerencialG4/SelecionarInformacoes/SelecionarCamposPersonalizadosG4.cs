@@ -64,8 +64,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 					else
 					{
 						// Any mask text not matched above, including an empty or null value,
-						// becomes Logico.
-						campo.Mascara = Mascara.Logico;
+						// becomes Texto.
+						campo.Mascara = Mascara.Texto;
 					}
 					if (dr.ItemArray[3].ToString().Trim() == "Pessoas")
 					{
@@ -73,13 +73,13 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 					}
 					else if (dr.ItemArray[3].ToString().Trim() == "ProdutosEServicos")
 					{
-						campo.Modulo = Modulo.ProdutoServico;
+						campo.Modulo = Modulo.ProdutosEServicos;
 					}
 					else
 					{
 						// Anything other than Pessoas or ProdutosEServicos, for example Objetos,
-						// is stored as Social.
-						campo.Modulo = Modulo.Social;
+						// is stored as Objetos.
+						campo.Modulo = Modulo.Objetos;
 					}
 					// Every migrated field is marked as printed, whatever the source says.
 					campo.Impresso = true;

@@ -148,11 +148,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                                           ? (string)pessoaRow.ItemArray[4]
                                           : null;
                     pessoaInfo.Imagem = null;
-                    // Any value other than "Contribuinte" maps to IPI. This includes a null
+                    // Any value other than "Contribuinte" maps to NaoContribuinte. This includes a null
                     // column, because DBNull.ToString() returns an empty string.
                     pessoaInfo.TipoCalculo = pessoaRow.ItemArray[5].ToString().Trim() == @"Contribuinte"
-                                                 ? TipoCalculo.ICMS
-                                                 : TipoCalculo.IPI;
+                                                 ? TipoCalculo.Contribuinte
+                                                 : TipoCalculo.NaoContribuinte;
 
                     _campo = "Dia Acerto - Fornecedor";
                     // This direct cast needs a non-null integer column. A null or a different
@@ -241,7 +241,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                                                 ? ConversorServicoG5.ServiceReference.Documento.Ie
                                                 : documentoRow.ItemArray[1].ToString().Trim() == @"Cpf"
                                                       ? ConversorServicoG5.ServiceReference.Documento.Cpf
-                                                      : ConversorServicoG5.ServiceReference.Documento.Outro;
+                                                      : ConversorServicoG5.ServiceReference.Documento.Rg;
 
                     _campo = "Documento - Fornecedor";
                     // The document number is cast without a null check, so a null value throws and
@@ -449,7 +449,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // The address is read from the third column. A null value throws and is logged
                     // under this field.
                     emailInfo.Endereco = (string)emailRow.ItemArray[2];
-                    emailInfo.Funcao = FuncaoEnderecoEletronico.Default;
+                    emailInfo.Funcao = FuncaoEnderecoEletronico.Principal;
 
                     var emailPessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(emailRow.ItemArray[4]));
                     if (emailPessoa == null) return;

@@ -194,11 +194,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // the sale-price calculation.
                     if (row.ItemArray[5].ToString().Trim() == "Contribuinte")
                     {
-                        pessoa.TipoCalculo = TipoCalculo.PorcentCustoFixoMaisVariavel;
+                        pessoa.TipoCalculo = TipoCalculo.Contribuinte;
                     }
                     else
                     {
-                        pessoa.TipoCalculo = TipoCalculo.PorcentPrecoVenda;
+                        pessoa.TipoCalculo = TipoCalculo.NaoContribuinte;
                     }
 
                     _campo = "Dia Acerto - Médico";

@@ -72,7 +72,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                    else if ((dr.ItemArray[5].ToString()) == "Feminino")
                        fisicaDto.Sexo = Sexo.Feminino;
                    else
-                       fisicaDto.Sexo = Sexo.Sem_Informacao;
+                       fisicaDto.Sexo = Sexo.NaoInformado;
 
                    _campo = "Nome Pai - Paciente";
                    if ((dr.ItemArray[6]) != DBNull.Value)
@@ -141,11 +141,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     pessoaDto.Imagem = null;
 
                     // Only the trimmed value "Contribuinte" maps to Contribuinte. Anything else,
-                    // including null, becomes Paciente.
+                    // including null, becomes NaoContribuinte.
                     if ((dr.ItemArray[5].ToString()).Trim() == "Contribuinte")
                         pessoaDto.TipoCalculo = TipoCalculo.Contribuinte;
                     else
-                        pessoaDto.TipoCalculo = TipoCalculo.Paciente;
+                        pessoaDto.TipoCalculo = TipoCalculo.NaoContribuinte;
 
                     _campo = "Dia Acerto - Paciente";
                     pessoaDto.DiaAcerto = (int) dr.ItemArray[6];

@@ -145,11 +145,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                         pagarReceberDto.Tipo = TipoPagarReceber.Pagar;
 
                     // Only "Quitados" means paid. Every other status, including null, becomes
-                    // Aberto.
+                    // Pendentes.
                     if((dr.ItemArray[11].ToString()).Trim() == "Quitados")
-                        pagarReceberDto.Situacao = SituacaoPagarReceber.Pago;
+                        pagarReceberDto.Situacao = SituacaoPagarReceber.Quitados;
                     else
-                        pagarReceberDto.Situacao = SituacaoPagarReceber.Aberto;
+                        pagarReceberDto.Situacao = SituacaoPagarReceber.Pendentes;
 
                     pagarReceberDto.Estornado = Convert.ToBoolean(dr.ItemArray[12]);
 

@@ -815,7 +815,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Percentual Icms - PercentualEstadual";
                     percentualEstadual.PercentualIcms = (decimal)rowTributacaoEstadual.ItemArray[3];
                     _campo = "ModalidadeBaseCalculo St - PercentualEstadual";
-                    percentualEstadual.ModalidadeBaseCalculoSt = ModalidadeBaseCalculoSt.ListaNegativaValorAgregado;
+                    percentualEstadual.ModalidadeBaseCalculoSt = ModalidadeBaseCalculoSt.ListaNegativa;
                     _campo = "Percentual Base Calculo St - PercentualEstadual";
                     percentualEstadual.PercentualBaseCalculoSt = (decimal)rowTributacaoEstadual.ItemArray[5];
                     _campo = "Percentual Mva - PercentualEstadual";
@@ -823,7 +823,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Percentual Interno - PercentualEstadual";
                     percentualEstadual.PercentualInterno = (decimal)rowTributacaoEstadual.ItemArray[7];
                     _campo = "Tipo Calculo - PercentualEstadual";
-                    percentualEstadual.TipoCalculo = TipoCalculo.Normal;
+                    percentualEstadual.TipoCalculo = TipoCalculo.Contribuinte;
                     _campo = "Percentual Diferimento - PercentualEstadual";
                     percentualEstadual.PercentualDiferimento = (decimal)rowTributacaoEstadual.ItemArray[9];
 
@@ -1551,7 +1551,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                                 medicamento.PrecoUnitarioApresentacao = decimal.Zero;
 
-                                medicamento.UnidadeFarmacotecnica = UnidadeFarmacotecnica.Gotas;
+                                medicamento.UnidadeFarmacotecnica = UnidadeFarmacotecnica.Mililitro;
 
                                 medicamento.QuantidadeUnidadeFarmacotecnica = decimal.Zero;
 

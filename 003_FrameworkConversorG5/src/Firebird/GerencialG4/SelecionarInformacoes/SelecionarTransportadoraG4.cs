@@ -135,15 +135,15 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     // Images and users are not carried over from the legacy database.
                     pessoa.Imagem = null;
-                    // Only "Contribuinte" maps to Credito. Any other value, including null,
-                    // becomes Debito.
+                    // Only "Contribuinte" maps to Contribuinte. Any other value, including null,
+                    // becomes NaoContribuinte.
                     if (row.ItemArray[5].ToString().Trim() == "Contribuinte")
                     {
-                        pessoa.TipoCalculo = TipoCalculo.Credito;
+                        pessoa.TipoCalculo = TipoCalculo.Contribuinte;
                     }
                     else
                     {
-                        pessoa.TipoCalculo = TipoCalculo.Debito;
+                        pessoa.TipoCalculo = TipoCalculo.NaoContribuinte;
                     }
                     // Columns 3 and 6 are cast directly to int, so a null value in either column
                     // throws and aborts the whole load.

@@ -147,7 +147,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     else
                         fisica.DataNascimento = null;
 
-                    fisica.Sexo = Sexo.NI;
+                    fisica.Sexo = Sexo.NaoInformado;
                     fisica.Apelido = null;
                     fisica.Conjuge = null;
                     fisica.Profissao = null;
@@ -333,15 +333,14 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     var documento = new DocumentoCompletoDto();
                     documento.Id = (int)dr.ItemArray[2];
 
-                    // 'Rg' has no branch of its own, so it falls through to Outros. 'Ie' maps to
-                    // Identidade.
+                    // 'Rg' has no branch of its own, so it falls through to Rg with the other kinds.
                     if (dr.ItemArray[0].ToString().Trim() == "Cnpj")
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cadastro;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj;
                     else if (dr.ItemArray[0].ToString().Trim() == "Ie")
-                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Identidade;
+                        documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Ie;
                     else if (dr.ItemArray[0].ToString().Trim() == "Cpf")
                         documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Cpf;
-                    else documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Outros;
+                    else documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
 
                     _campo = "Documento - Cliente";
                     documento.Numero = (string)dr.ItemArray[1];
@@ -544,7 +543,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     _campo = "Email - Cliente";
                     email.Endereco = (string)dr.ItemArray[0];
 
-                    email.Funcao = FuncaoEnderecoEletronico.NaoInformado;
+                    email.Funcao = FuncaoEnderecoEletronico.Principal;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[1]));
                     if (pessoa == null)

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Controls;
+using MahApps.Metro.SimpleChildWindow;
+
+namespace ConversorClipp
+{
+    /// <summary>
+    /// Interaction logic for ConversorClippView.xaml
+    /// </summary>
+    public partial class ConversorClippView : ChildWindow
+    {
+        /// <summary>
+        /// caminho is the .fdb file chosen in MainWindow.
+        /// </summary>
+        public ConversorClippView(string caminho)
+        {
+            InitializeComponent();
+
+            _caminho = caminho;
+            TxtCaminho.Text = caminho;
+        }
+
+        private readonly string _caminho;
+
+        private void Converter_Click(object sender, RoutedEventArgs e)
+        {
+            IList<KeyValuePair<string, Action>> etapas;
+
+            // The inputs are read here, on the UI thread. The step list is built from them before
+            // the background task starts, so the task never touches a control except through the
+            // Dispatcher.
+            try
+            {
+                etapas = EtapasClipp.Etapas(
+                    _caminho,
+                    (string)((ComboBoxItem)CbxCrt.SelectedItem).Tag,
+                    TxtCnpj.Text.Trim(),
+                    (string)((ComboBoxItem)CbxLucro.SelectedItem).Tag,
+                    ChkGerarCodigoInterno.IsChecked ?? false,
+                    TxtUf.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                TxtStatus.Text = ex.Message;
+                return;
+            }
+
+            // Several steps change the source database and cannot run twice on it, so the button
+            // stays disabled after one run. Closing and reopening the window allows another run.
+            BtnConverter.IsEnabled = false;
+            LstEtapas.Items.Clear();
+            TxtStatus.Text = "";
+
+            Task.Factory.StartNew(() =>
+            {
+                for (var i = 0; i < etapas.Count; i++)
+                {
+                    var nome = etapas[i].Key;
+                    var linha = (i + 1) + ". " + nome;
+
+                    // The step is listed before it runs, so after a failure the last line is the
+                    // step that failed.
+                    Dispatcher.BeginInvoke(new Action(() =>
+                    {
+                        LstEtapas.Items.Add(linha);
+                        LstEtapas.ScrollIntoView(linha);
+                        TxtStatus.Text = "Executando " + nome + "...";
+                    }));
+
+                    try
+                    {
+                        etapas[i].Value();
+                    }
+                    catch (Exception ex)
+                    {
+                        // The first failure stops the conversion: the later steps depend on the
+                        // earlier ones.
+                        Dispatcher.BeginInvoke(new Action(() =>
+                        {
+                            TxtStatus.Text = "Falhou em " + nome + ": " + ex.Message;
+                        }));
+                        return;
+                    }
+                }
+
+                Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    TxtStatus.Text = "Conversão concluída.";
+                }));
+            });
+        }
+
+        /// <summary>
+        /// Closing does not stop a conversion that is running: its task goes on in the background.
+        /// </summary>
+        private void Fechar_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+    }
+}

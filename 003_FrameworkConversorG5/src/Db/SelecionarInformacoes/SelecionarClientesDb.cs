@@ -1050,7 +1050,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                 var local = _dirAtual + "\\Logs\\";
                 var error = new GerarLogErro();
                 error.ErrorLog( local, erro.Message );
-                throw new Exception( "Não foi possivel montar o objeto dos Emails." );
+                throw new Exception( "Não foi possivel montar o objeto dos Telefones." );
             }
         }
 

@@ -614,7 +614,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                 GerarLogErro grava = new GerarLogErro();
                 grava.ErrorLog(caminhoArquivo, exception.Message);
 
-                throw new Exception("Não foi possivel montar o objeto das informações do cliente.");
+                throw new Exception("Não foi possivel montar o objeto das informações do fornecedor.");
             }
         }
 
@@ -641,7 +641,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                 GerarLogErro grava = new GerarLogErro();
                 grava.ErrorLog(caminhoArquivo, exception.Message);
 
-                throw new Exception("Não foi possivel montar o objeto do cliente.");
+                throw new Exception("Não foi possivel montar o objeto do fornecedor.");
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                 GerarLogErro grava = new GerarLogErro();
                 grava.ErrorLog(caminhoArquivo, exception.Message);
 
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
 

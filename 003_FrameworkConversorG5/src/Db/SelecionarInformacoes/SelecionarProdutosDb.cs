@@ -180,6 +180,12 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         foreach (var t in listTributacao)
                         {
                             id++;
+                            var tr = new TributacaoDestino();
+                            tr.Id = id;
+                            tr.SitTributaria = t.SitTributaria;
+                            tr.Icms = t.Icms;
+                            _tributacao.Add(tr);
+
                             var tributacaoCstCompletaDto = new TributacaoCstCompletaDto();
                             tributacaoCstCompletaDto.Id = id;
                             if (t.SitTributaria == "000")
@@ -217,7 +223,6 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                             tributacaoCstCompletaDto.IdOrigemMercadoria = 1;
 
                             _tributacaoCst.Add(tributacaoCstCompletaDto);
-                            break;
                         }
                     }
 
@@ -954,7 +959,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     var unidadeMedidaCompletoDto = new UnidadeMedidaCompletoDto();
                     unidadeMedidaCompletoDto.Id = contador;
                     unidadeMedidaCompletoDto.Descricao = "Milimetros";
-                    unidadeMedidaCompletoDto.Sigla = "CM";
+                    unidadeMedidaCompletoDto.Sigla = "MM";
                     unidadeMedidaCompletoDto.DataInclusao = DateTime.Now;
                     unidadeMedidaCompletoDto.Ativo = true;
                     _unidade.Add(unidadeMedidaCompletoDto);
@@ -1016,7 +1021,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                 var path = _dirAtual + @"\Logs\";
                 var gerarLog = new GerarLogErro();
                 gerarLog.ErrorLog(path, ex.Message);
-                throw new Exception("Não foi inserir os grupos na base de dados do G5.");
+                throw new Exception("Não foi inserir as unidades de medida na base de dados do G5.");
             }
         }
 
@@ -1227,7 +1232,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                                 string ncmId = null;
                                 foreach (var cft in lcodigoFiscalTributario)
                                 {
-                                    if (cft.Numero == linha.ItemArray[origem].ToString())
+                                    if (cft.Numero == linha.ItemArray[origem].ToString().TrimStart('0'))
                                     {
                                         ncmId = Convert.ToString(cft.Id);
                                         break;

@@ -51,9 +51,9 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
         private static int _id;
 
         /// <summary>
-        /// Builds the SELECT from the "clientes" table of Relacionamentos.xml and maps each result
-        /// row into a Transportadoras model through the "transportadoras" table, whose "destino"
-        /// names a target field and "origem" the source column.
+        /// Builds the SELECT from the "transportadoras" table of Relacionamentos.xml and maps each
+        /// result row into a Transportadoras model through the same table, whose "destino" names a
+        /// target field and "origem" the source column.
         /// </summary>
         public void InformacoesTransportadoras()
         {
@@ -65,7 +65,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                 var sentenca = new Db.Relacionamentos.Sentenca();
                 // Every mapping row adds its field to the column list, but only the last row's
                 // table name survives, so all rows are expected to name the same table.
-                foreach (var row in ds.Tables["clientes"].AsEnumerable())
+                foreach (var row in ds.Tables["transportadoras"].AsEnumerable())
                 {
                     sentenca.Campos = Convert.ToString(row.ItemArray[0]);
                     _campos.Add(sentenca.Campos);
@@ -584,7 +584,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                 var dirErroLog = _dirAtual + @"\" + @"Logs\";
                 var log = new GerarLogErro();
                 log.ErrorLog(dirErroLog, run.Message);
-                throw new Exception("Não foi possivel montar o objeto das informações do cliente.");
+                throw new Exception("Não foi possivel montar o objeto das informações da transportadora.");
             }
         }
 
@@ -917,7 +917,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                 var dirErroLog = _dirAtual + @"\" + @"Logs\";
                 var log = new GerarLogErro();
                 log.ErrorLog(dirErroLog, ex.Message);
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
 

@@ -1193,7 +1193,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 GerarLogErro log = new GerarLogErro();
                 log.ErrorLog(dirErro, ex.Message);
 
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
 

@@ -590,7 +590,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var gerarLogErro = new GerarLogErro();
                 gerarLogErro.ErrorLog(caminho, ex.Message);
 
-                throw new Exception("Não foi possivel montar o objeto das informações do cliente.");
+                throw new Exception("Não foi possivel montar o objeto das informações do fornecedor.");
             }
         }
 
@@ -961,7 +961,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var caminho = _dirAtual + "\\Logs\\";
                 var gerarLogErro = new GerarLogErro();
                 gerarLogErro.ErrorLog(caminho, ex.Message);
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
         /// <summary>

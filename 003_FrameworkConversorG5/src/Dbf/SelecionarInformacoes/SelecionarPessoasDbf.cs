@@ -707,6 +707,17 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                         }
                     }
+
+                    indice = dv.Find("DATAULTIMACOMPRA");
+
+                    if (indice != -1)
+                    {
+                        valor = row.Table.Columns[dv[indice]["origem"].ToString()].Ordinal;
+                        if (row.ItemArray[valor] != DBNull.Value)
+                        {
+                            pessoa.DataUltimaCompra = Convert.ToDateTime(row.ItemArray[valor]);
+                        }
+                    }
                    
 
                     indice = dv.Find("NOMEPAI");
@@ -1273,7 +1284,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var dirAtual = _dirAtual + @"\Logs\";
                 var erro = new GerarLogErro();
                 erro.ErrorLog(dirAtual, ex.Message);
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
 

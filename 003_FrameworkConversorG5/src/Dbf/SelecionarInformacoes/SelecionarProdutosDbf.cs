@@ -1004,7 +1004,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var errosRetorno = new GerarLogErro();
                 errosRetorno.ErrorLog(dir, ex.Message);
 
-                throw new Exception("Não foi inserir os grupos na base de dados do G5.");
+                throw new Exception("Não foi inserir as unidades de medida na base de dados do G5.");
             }
         }
 
@@ -1286,9 +1286,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             row.ItemArray[indiceColunaOrigem] != DBNull.Value)
                         {
                             // The NCM service lookup runs only for codes of at least 7 characters,
-                            // and leading zeros are stripped for the query. The result is then
-                            // compared against the untrimmed text, so a code like "0123456" never
-                            // matches and IdNcm converts from null to 0.
+                            // and leading zeros are stripped for the query and the comparison.
                             if (row.ItemArray[indiceColunaOrigem].ToString().Length >= 7)
                             {
                                 var repositorio = new Repositorio.Repositorio();
@@ -1296,7 +1294,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                                 var idNcm = (string)null;
                                 foreach (var dadosNcm in ncmDb)
                                 {
-                                    if (dadosNcm.Numero == row.ItemArray[indiceColunaOrigem].ToString())
+                                    if (dadosNcm.Numero == row.ItemArray[indiceColunaOrigem].ToString().TrimStart('0'))
                                     {
                                         idNcm = Convert.ToString(dadosNcm.Id);
                                         break;

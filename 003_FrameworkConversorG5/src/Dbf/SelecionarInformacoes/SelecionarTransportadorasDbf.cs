@@ -61,12 +61,12 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 dataSet.ReadXml(xmlReader);
                 var sentenca = new Sentenca();
 
-                // Each row of the "clientes" mapping table gives a source field in column 0 and
-                // the source table in column 2. Every field is added to the SELECT list, but the
+                // Each row of the "transportadoras" mapping table gives a source field in column 0
+                // and the source table in column 2. Every field is added to the SELECT list, but the
                 // table name is overwritten on each row, so the last row decides which table is
                 // read. If there are no rows, the table name stays null and the query has no table
                 // after FROM.
-                foreach (var principal in dataSet.Tables["clientes"].AsEnumerable())
+                foreach (var principal in dataSet.Tables["transportadoras"].AsEnumerable())
                 {
                     sentenca.Campos = Convert.ToString(principal.ItemArray[0]);
                     _campos.Add(sentenca.Campos);
@@ -636,7 +636,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var caminhoPastaLogErro = _dirAtual + "\\Logs\\";
                 var gerarLogErro = new GerarLogErro();
                 gerarLogErro.ErrorLog(caminhoPastaLogErro, erro.Message);
-                throw new Exception("Não foi possivel montar o objeto das informações do cliente.");
+                throw new Exception("Não foi possivel montar o objeto das informações da transportadora.");
             }
         }
         
@@ -974,7 +974,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                 var caminhoPastaLogErro = _dirAtual + "\\Logs\\";
                 var gerarLogErro = new GerarLogErro();
                 gerarLogErro.ErrorLog(caminhoPastaLogErro, erro.Message);
-                throw new Exception("Não foi possivel montar o objeto dos Emails.");
+                throw new Exception("Não foi possivel montar o objeto dos Telefones.");
             }
         }
         

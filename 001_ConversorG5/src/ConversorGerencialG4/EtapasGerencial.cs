@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using FrameworkConversorG5.Firebird.Conexao;
 using FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes;
 using FrameworkConversorG5.Firebird.GerencialG4.CriarCampos;
@@ -49,6 +50,7 @@ namespace ConversorGerencialG4
             var selecionarProdutos = new SelecionarProdutosG4();
             var camposPersonalizados = new SelecionarCamposPersonalizadosG4();
             var pagarReceber = new SelecionarPagarReceberG4();
+            var script = Directory.GetCurrentDirectory() + "\\Script\\";
 
             // 0-1. Environment, then the source database: the connection comes before everything
             // that uses it.
@@ -63,13 +65,17 @@ namespace ConversorGerencialG4
             Etapa("CriarTabelasG4.CriarTabelas", () => tabelas.CriarTabelas());
             Etapa("CriarTabelasG4.InserirDadosTabelasPessoas", () => tabelas.InserirDadosTabelasPessoas());
             Etapa("CriarTabelasG4.InserirDadosTabelasProdutos", () => tabelas.InserirDadosTabelasProdutos());
+            // The procedures the cleaning steps call (tirar_caracter, proc_digitos, RECEBERCERTO,
+            // pagarcerto).
+            Etapa("AcessoFirebird.InserirDadosTabelas(GerencialG4Procedimentos.sql)", () => acessoFirebird.InserirDadosTabelas(script + "GerencialG4Procedimentos.sql"));
 
             // 6. Clients, suppliers and carriers cleaned in place.
             Etapa("AtualizarClientesG4.AtualizarInformacoesCliente", () => new AtualizarClientesG4().AtualizarInformacoesCliente());
             Etapa("AtualizarFornecedoresG4.AtualizarInformacoesFornecedores", () => new AtualizarFornecedoresG4().AtualizarInformacoesFornecedores());
             Etapa("AtualizarTransportadoraG4.AtualizarInformacoesTransportadoras", () => new AtualizarTransportadoraG4().AtualizarInformacoesTransportadoras());
 
-            // 7. The staging person tables are built here by the Gerencial staging issue.
+            // 7. The staging person tables, from the cleaned clients, suppliers and carriers.
+            Etapa("AcessoFirebird.InserirDadosTabelas(GerencialG4Pessoas.sql)", () => acessoFirebird.InserirDadosTabelas(script + "GerencialG4Pessoas.sql"));
             Etapa("AtualizarPessoaG4.AtualizarPessoa", () => new AtualizarPessoaG4().AtualizarPessoa());
             Etapa("AtualizarPacientesG4.AtualizarInformacoesPacientes", () => new AtualizarPacientesG4().AtualizarInformacoesPacientes());
             Etapa("AtualizarMedicoG4.AtualizarInformacoesMedicos", () => new AtualizarMedicoG4().AtualizarInformacoesMedicos());
@@ -80,6 +86,7 @@ namespace ConversorGerencialG4
 
             // 9. Products: Municipal reads the ISS rate from icms, so it runs before AtualizaCrt*,
             // which zeroes icms.
+            Etapa("AcessoFirebird.InserirDadosTabelas(GerencialG4Produtos.sql)", () => acessoFirebird.InserirDadosTabelas(script + "GerencialG4Produtos.sql"));
             Etapa("AtualizarProdutosG4.Produtos", () => produtos.Produtos(pessoa, manterCodigoInterno));
             if (lucroReal)
                 Etapa("AtualizarProdutosG4.AtulizaLucroReal", () => produtos.AtulizaLucroReal());
@@ -108,10 +115,12 @@ namespace ConversorGerencialG4
                 Etapa("AtualizarProdutosG4.AtualizaCst", () => produtos.AtualizaCst());
             }
 
-            // 10. Receivables, then payables (the staging PAGARRECEBER is built after them by the
-            // Gerencial staging issue).
+            // 10. Receivables, then payables: the history they link to is built before them, the
+            // staging PAGARRECEBER after them.
+            Etapa("AcessoFirebird.InserirDadosTabelas(GerencialG4Historico.sql)", () => acessoFirebird.InserirDadosTabelas(script + "GerencialG4Historico.sql"));
             Etapa("AtualizarReceberG4.AtualizarInformacoesReceber", () => new AtualizarReceberG4().AtualizarInformacoesReceber());
             Etapa("AtualizarPagarG4.AtualizarInformacoesPagar", () => new AtualizarPagarG4().AtualizarInformacoesPagar());
+            Etapa("AcessoFirebird.InserirDadosTabelas(GerencialG4PagarReceber.sql)", () => acessoFirebird.InserirDadosTabelas(script + "GerencialG4PagarReceber.sql"));
 
             // 11. G5: the version check sets the G5 connection that AtualizarNcmsUf needs; then
             // the saves, in dependency order.

@@ -74,7 +74,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                    else
                        fisicaDto.Sexo = Sexo.NaoInformado;
 
-                   _campo = "Nome Pai - Paciente";
+                   _campo = "Apelido - Paciente";
                    if ((dr.ItemArray[6]) != DBNull.Value)
                        fisicaDto.Apelido = (string)dr.ItemArray[6];
                    else

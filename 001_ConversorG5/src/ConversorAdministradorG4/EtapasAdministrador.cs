@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes;
 using FrameworkConversorG5.Firebird.AdministradorG4.CriarCampos;
 using FrameworkConversorG5.Firebird.AdministradorG4.CriarTabelas;
@@ -43,6 +44,11 @@ namespace ConversorAdministradorG4
             var selecionarProdutos = new SelecionarProdutosAdmG4();
             var pagarReceber = new SelecionarPagarReceberAdmG4();
 
+            // The staging scripts that 003 ships in Script\ (read from the working directory, as
+            // CriarTabelasAdmG4 reads Sentenças1.sql and Sentenças2.sql).
+            void Script(string arquivo) => Etapa("AcessoFirebird.InserirDadosTabelas(" + arquivo + ")",
+                () => acessoFirebird.InserirDadosTabelas(Directory.GetCurrentDirectory() + @"\Script\" + arquivo));
+
             // 0-1. Environment, then the source database.
             Etapa("CopiarDllsUdf.Copiar", () => copiarDllsUdf.Copiar());
             Etapa("AcessoFirebird.ConexaoBancoDeDados", () => acessoFirebird.ConexaoBancoDeDados(caminho));
@@ -57,12 +63,15 @@ namespace ConversorAdministradorG4
             Etapa("CriarTabelasAdmG4.InserirDadosTabelasProdutos", () => tabelas.InserirDadosTabelasProdutos());
 
             // 5. The staging person tables must exist before these steps (their last statement
-            // links PESSOAID); they are built here by the Administrador staging issue.
+            // links PESSOAID); the addresses take the cities these steps clean, so they come after.
+            Script("AdministradorG4Pessoas.sql");
             Etapa("AtualizarClientesAdmG4.AtualizarInformacoesClientes", () => new AtualizarClientesAdmG4().AtualizarInformacoesClientes());
             Etapa("AtualizarFornecedorAdmG4.AtualizarInformacoesFornecedor", () => new AtualizarFornecedorAdmG4().AtualizarInformacoesFornecedor());
             Etapa("AtualizarTransportadoraAdmG4.AtualizarInformacoesTransportadora", () => new AtualizarTransportadoraAdmG4().AtualizarInformacoesTransportadora());
+            Script("AdministradorG4Enderecos.sql");
 
-            // 6. Products.
+            // 6. Products: the subgroups and tax rows they are linked to come first.
+            Script("AdministradorG4Produtos.sql");
             Etapa("AtualizarProdutosAdmG4.AtualizarProdutos", () => produtos.AtualizarProdutos());
             Etapa("AtualizarProdutosAdmG4.AtualizaEmitente", () => produtos.AtualizaEmitente());
             if (lucroReal)
@@ -82,6 +91,7 @@ namespace ConversorAdministradorG4
             if (simplesNacional)
             {
                 Etapa("AtualizarProdutosAdmG4.AtualizaCrtSimplesNacional", () => produtos.AtualizaCrtSimplesNacional());
+                Script("AdministradorG4SimplesNacional.sql");
                 Etapa("AtualizarProdutosAdmG4.AtualizaEstadualSimplesNacional", () => produtos.AtualizaEstadualSimplesNacional());
                 Etapa("AtualizarProdutosAdmG4.AtualizaCsosn", () => produtos.AtualizaCsosn());
             }
@@ -92,9 +102,12 @@ namespace ConversorAdministradorG4
                 Etapa("AtualizarProdutosAdmG4.AtualizaCst", () => produtos.AtualizaCst());
             }
 
-            // 7. Receivables, then payables.
+            // 7. Receivables, then payables: they call the procedures and link the history that
+            // the first script creates; the staging accounts are built from what they leave.
+            Script("AdministradorG4Financeiro.sql");
             Etapa("AtualizarReceberAdmG4.AtualizarInformacoesReceber", () => new AtualizarReceberAdmG4().AtualizarInformacoesReceber());
             Etapa("AtualizarPagarAdmG4.AtualizarInformacoesPagar", () => new AtualizarPagarAdmG4().AtualizarInformacoesPagar());
+            Script("AdministradorG4PagarReceber.sql");
 
             // 8. G5: the version check sets the G5 connection that AtualizarNcmsUf needs; then
             // the saves, in dependency order.
@@ -176,7 +189,10 @@ namespace ConversorAdministradorG4
             Etapa("SelecionarPagarReceberAdmG4.PagarReceber", () => pagarReceber.PagarReceber());
             Etapa("SelecionarPagarReceberAdmG4.SalvarPagarReceber", () => pagarReceber.SalvarPagarReceber());
 
-            // 9. The auxiliary columns and reference tables are removed from the source again.
+            // 9. The auxiliary columns and reference tables are removed from the source again;
+            // the procedures that read the auxiliary columns go first.
+            Etapa("AcessoFirebird.ApagarProcedures(RECEBERCERTO)", () => acessoFirebird.ApagarProcedures("RECEBERCERTO"));
+            Etapa("AcessoFirebird.ApagarProcedures(PAGARCERTO)", () => acessoFirebird.ApagarProcedures("PAGARCERTO"));
             Etapa("CamposAdministradorG4.ApagarCamposBancoDeDados", () => campos.ApagarCamposBancoDeDados());
             Etapa("CriarTabelasAdmG4.ApagarTabelas", () => tabelas.ApagarTabelas());
 

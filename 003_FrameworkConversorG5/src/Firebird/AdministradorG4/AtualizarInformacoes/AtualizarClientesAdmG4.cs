@@ -17,7 +17,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
 
             // Gives the issuer a city from its own state, because clients with no usable city
             // later fall back to the issuer's city and state.
-            acesso.AtualizarInformacoesPessoas("update emitente set emitente.cidade = (select first (1) cidades.cidade from cidades where cidades.uf = emitente.UF) where emitente.cidade is null or (emitente.cidade = null);");
+            acesso.AtualizarInformacoesPessoas("update emitente set emitente.cidade = (select first (1) cidades.cidade from cidades where cidades.uf = emitente.UF) where emitente.cidade is null or (emitente.cidade = '');");
 
             // Keeps characters 1 to 5 and from 7 onward, dropping the separator in position 6, so
             // 12345-678 becomes 12345678; the where clause skips empty postal codes.

@@ -14,7 +14,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
 
             // The RECEBER_AU trigger is dropped first so the mass updates below do not fire it
             // once per changed row.
-            acesso.ApagarTrigger(@"select rdb$trigger_name from rdb$triggers where upper(rdb$trigger_name) = upper('RECEBER_AU')", "RECEBER_AU");
+            acesso.ApagarTrigger(@"select trim(rdb$trigger_name) from rdb$triggers where upper(rdb$trigger_name) = upper('RECEBER_AU')", "RECEBER_AU");
             //Atualizar Coluna Valor da Tabela Receber
             acesso.AtualizarInformacoesPagarReceber("UPDATE RECEBER SET RECEBER.VALOR = 0 WHERE RECEBER.VALOR IS NULL");
 

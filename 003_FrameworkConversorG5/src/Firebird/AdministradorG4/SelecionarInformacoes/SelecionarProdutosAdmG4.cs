@@ -1752,7 +1752,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
         {
             try
             {
-                // Indexes below follow this select list, with e.subgroupid at index 21. The
+                // Indexes below follow this select list, with e.subgroupid at index 22. The
                 // INTEGRIDADE subquery must return at most one row, or the query fails. Services
                 // have a NULL PRODUTOID and products a NULL SERVICOID, so each record links to
                 // only one of them.
@@ -1858,8 +1858,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     produtoEServicoDto.PercentualComissao = Convert.ToDecimal(dataRow.ItemArray[10]);
 
                     _campo = "SubGrupo - ProdutoEServico";
-                    if (dataRow.ItemArray[21] != DBNull.Value)
-                        produtoEServicoDto.IdSubGrupo = Convert.ToInt32(dataRow.ItemArray[21]);
+                    if (dataRow.ItemArray[22] != DBNull.Value)
+                        produtoEServicoDto.IdSubGrupo = Convert.ToInt32(dataRow.ItemArray[22]);
                     else produtoEServicoDto.IdSubGrupo = Convert.ToInt32(null);
 
                     _campo = "GeneroItem - ProdutoEServico";

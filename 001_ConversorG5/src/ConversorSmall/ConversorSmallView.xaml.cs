@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
+using ConversorG5;
 using MahApps.Metro.SimpleChildWindow;
 
 namespace ConversorSmall
@@ -47,46 +47,7 @@ namespace ConversorSmall
             // Several steps change the source database and cannot run twice on it, so the button
             // stays disabled after one run. Closing and reopening the window allows another run.
             BtnConverter.IsEnabled = false;
-            LstEtapas.Items.Clear();
-            TxtStatus.Text = "";
-
-            Task.Factory.StartNew(() =>
-            {
-                for (var i = 0; i < etapas.Count; i++)
-                {
-                    var nome = etapas[i].Key;
-                    var linha = (i + 1) + ". " + nome;
-
-                    // The step is listed before it runs, so after a failure the last line is the
-                    // step that failed.
-                    Dispatcher.BeginInvoke(new Action(() =>
-                    {
-                        LstEtapas.Items.Add(linha);
-                        LstEtapas.ScrollIntoView(linha);
-                        TxtStatus.Text = "Executando " + nome + "...";
-                    }));
-
-                    try
-                    {
-                        etapas[i].Value();
-                    }
-                    catch (Exception ex)
-                    {
-                        // The first failure stops the conversion: the later steps depend on the
-                        // earlier ones.
-                        Dispatcher.BeginInvoke(new Action(() =>
-                        {
-                            TxtStatus.Text = "Falhou em " + nome + ": " + ex.Message;
-                        }));
-                        return;
-                    }
-                }
-
-                Dispatcher.BeginInvoke(new Action(() =>
-                {
-                    TxtStatus.Text = "Conversão concluída.";
-                }));
-            });
+            ExecucaoEtapas.Executar(etapas, LstEtapas, TxtStatus);
         }
 
         /// <summary>

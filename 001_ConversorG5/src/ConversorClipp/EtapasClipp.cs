@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes;
 using FrameworkConversorG5.Firebird.Clipp.CriarCampos;
 using FrameworkConversorG5.Firebird.Clipp.CriarTabelas;
@@ -43,6 +44,8 @@ namespace ConversorClipp
             var fornecedores = new SelecionarFornecedoresClipp();
             var selecionarProdutos = new SelecionarProdutosClipp();
             var pagarReceber = new SelecionarPagarReceberClipp();
+            // The staging scripts ship under Script\ beside the program, as the Sentenças scripts do.
+            var scripts = Directory.GetCurrentDirectory() + @"\Script\";
 
             // 1. Environment, then the source database.
             Etapa("CopiarDllsUdf.Copiar", () => copiarDllsUdf.Copiar());
@@ -54,18 +57,26 @@ namespace ConversorClipp
             Etapa("CriarTabelasClipp.CriarTabelas", () => tabelas.CriarTabelas());
             Etapa("CriarTabelasClipp.InserirDadosTabelasPessoas", () => tabelas.InserirDadosTabelasPessoas());
             Etapa("CriarTabelasClipp.InserirDadosTabelasProdutos", () => tabelas.InserirDadosTabelasProdutos());
+            // PAGARCERTO and RECEBERCERTO use helper columns, which can't be dropped under them.
+            Etapa("AcessoFirebird.ApagarProcedures(PAGARCERTO)", () => acessoFirebird.ApagarProcedures("PAGARCERTO"));
+            Etapa("AcessoFirebird.ApagarProcedures(RECEBERCERTO)", () => acessoFirebird.ApagarProcedures("RECEBERCERTO"));
             Etapa("CamposClipp.ApagarCamposBancoDeDados", () => campos.ApagarCamposBancoDeDados());
             Etapa("CamposClipp.CriarCamposBancoDeDados", () => campos.CriarCamposBancoDeDados());
 
             // 4. The issuer's city and UF, which the client, supplier and product steps read.
             Etapa("AtualizarEmitenteClipp.AtualizarInformacoesEmitente", () => new AtualizarEmitenteClipp().AtualizarInformacoesEmitente());
 
-            // 5. The staging person tables and the PAGARCERTO/RECEBERCERTO procedures are built
-            // here by the Clipp staging issue.
+            // 5. The staging person tables with the persons, which the pessoaid blocks of steps 6
+            // and 7 link to; HISTORICOPAGARRECEBER and the PAGARCERTO/RECEBERCERTO procedures that
+            // step 9 runs.
+            Etapa("AcessoFirebird.InserirDadosTabelas(ClippPessoas.sql)", () => acessoFirebird.InserirDadosTabelas(scripts + "ClippPessoas.sql"));
+            Etapa("AcessoFirebird.InserirDadosTabelas(ClippFinanceiro.sql)", () => acessoFirebird.InserirDadosTabelas(scripts + "ClippFinanceiro.sql"));
 
             // 6-7. Each runs once: the placeholder person it inserts must be unique.
             Etapa("AtualizarClientesClipp.AtualizarInformacoesCliente", () => new AtualizarClientesClipp().AtualizarInformacoesCliente());
             Etapa("AtualizarFornecedoresClipp.AtualizarInformacoesFornecedor", () => new AtualizarFornecedoresClipp().AtualizarInformacoesFornecedor());
+            // The rest of the person staging, from the helper columns steps 6 and 7 filled.
+            Etapa("AcessoFirebird.InserirDadosTabelas(ClippContatos.sql)", () => acessoFirebird.InserirDadosTabelas(scripts + "ClippContatos.sql"));
 
             // 8. Products.
             Etapa("AtualizarProdutosClipp.AtualizaProdutos", () => produtos.AtualizaProdutos());
@@ -97,10 +108,10 @@ namespace ConversorClipp
                 Etapa("AtualizarProdutosClipp.AtualizarEstadualRegimeNormal", () => produtos.AtualizarEstadualRegimeNormal());
             }
 
-            // 9. Payables and receivables (the staging PAGARRECEBER is built after them by the
-            // Clipp staging issue, step 10).
+            // 9-10. Payables and receivables, then the staging PAGARRECEBER from them.
             Etapa("AtualizarPagarClipp.AtualizarInformacoesPagar", () => new AtualizarPagarClipp().AtualizarInformacoesPagar());
             Etapa("AtualizarReceberClipp.AtualizarInformacoesReceber", () => new AtualizarReceberClipp().AtualizarInformacoesReceber());
+            Etapa("AcessoFirebird.InserirDadosTabelas(ClippPagarReceber.sql)", () => acessoFirebird.InserirDadosTabelas(scripts + "ClippPagarReceber.sql"));
 
             // 11. G5: the version check sets the G5 connection that AtualizarNcmsUf needs; then
             // the saves, in dependency order.
@@ -167,7 +178,10 @@ namespace ConversorClipp
             Etapa("SelecionarPagarReceberClipp.PagarReceber", () => pagarReceber.PagarReceber());
             Etapa("SelecionarPagarReceberClipp.SalvarPagarReceber", () => pagarReceber.SalvarPagarReceber());
 
-            // 16. The auxiliary columns and reference tables are removed from the source again.
+            // 16. The procedures, the auxiliary columns and the reference tables are removed from
+            // the source again (the staging tables stay; the scripts recreate them on a new run).
+            Etapa("AcessoFirebird.ApagarProcedures(PAGARCERTO)", () => acessoFirebird.ApagarProcedures("PAGARCERTO"));
+            Etapa("AcessoFirebird.ApagarProcedures(RECEBERCERTO)", () => acessoFirebird.ApagarProcedures("RECEBERCERTO"));
             Etapa("CamposClipp.ApagarCamposBancoDeDados", () => campos.ApagarCamposBancoDeDados());
             Etapa("CriarTabelasClipp.ApagarTabelas", () => tabelas.ApagarTabelas());
 

@@ -45,9 +45,9 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             // The 'J' update runs second, so a customer with neither CPF nor CNPJ ends up as 'J'.
             atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.fis_jur = 'F' where tb_cliente.cnpj is null or (tb_cliente.cnpj = '')");
             atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.fis_jur = 'J' where tb_cliente.cpf is null or (tb_cliente.cpf = '')");
-            // Keeps characters 1–4 and then characters from position 7 onward, dropping positions
-            // 5 and 6. For example, '12345-678' becomes '1234678'.
-            atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.end_cep = substring(tb_cliente.end_cep from 1 for 4)||''||substring(tb_cliente.end_cep from 7 for 9) where tb_cliente.end_cep <> ''");
+            // Keeps characters 1–5 and then characters from position 7 onward, dropping position
+            // 6. For example, '12345-678' becomes '12345678'.
+            atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.end_cep = substring(tb_cliente.end_cep from 1 for 5)||''||substring(tb_cliente.end_cep from 7 for 9) where tb_cliente.end_cep <> ''");
 
             // Customers with no city take the issuer's city and state. Both steps need the
             // emitente columns filled first, so AtualizarInformacoesEmitente must run before this.

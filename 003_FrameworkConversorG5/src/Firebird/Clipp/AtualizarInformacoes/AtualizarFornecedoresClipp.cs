@@ -43,10 +43,10 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             acessoFirebird.AtualizarInformacoesPessoas(
                 "update tb_fornecedor set uf=(select sigla_uf from tb_cidade_sis where tb_fornecedor.id_cidade=tb_cidade_sis.id_cidade)");
 
-            // Keeps characters 1–4 and 7 onward. For example, "ABCDEFGHI" becomes "ABCDGHI". Rows
+            // Keeps characters 1–5 and 7 onward. For example, "12345-678" becomes "12345678". Rows
             // with an empty CEP are left alone.
             acessoFirebird.AtualizarInformacoesPessoas(
-                "update tb_fornecedor set tb_fornecedor.end_cep = substring(tb_fornecedor.end_cep from 1 for 4)||''||substring(tb_fornecedor.end_cep from 7 for 9) where tb_fornecedor.end_cep <> ''");
+                "update tb_fornecedor set tb_fornecedor.end_cep = substring(tb_fornecedor.end_cep from 1 for 5)||''||substring(tb_fornecedor.end_cep from 7 for 9) where tb_fornecedor.end_cep <> ''");
 
             // Any city name not found in tb_cidade_sis is replaced with the issuing company's
             // city.

@@ -83,6 +83,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'PA' then tbtaxa.uf_pa " +
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'AP' then tbtaxa.uf_ap " +
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'TO' then tbtaxa.uf_to " +
+                       "when substring(RDB$FIELD_NAME from 4 for 6) = 'RO' then tbtaxa.uf_ro " +
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'MA' then tbtaxa.uf_ma " +
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'PI' then tbtaxa.uf_pi " +
                        "when substring(RDB$FIELD_NAME from 4 for 6) = 'CE' then tbtaxa.uf_ce " +

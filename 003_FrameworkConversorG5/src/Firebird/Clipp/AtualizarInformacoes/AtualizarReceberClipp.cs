@@ -49,13 +49,14 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'P', '16') where receber.numero starting with 'P'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Q', '17') where receber.numero starting with 'Q'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'R', '18') where receber.numero starting with 'R'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'T', '19') where receber.numero starting with 'T'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'U', '20') where receber.numero starting with 'U'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'V', '21') where receber.numero starting with 'V'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'W', '22') where receber.numero starting with 'W'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'X', '23') where receber.numero starting with 'X'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Y', '24') where receber.numero starting with 'Y'");
-            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Z', '25') where receber.numero starting with 'Z'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'S', '19') where receber.numero starting with 'S'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'T', '20') where receber.numero starting with 'T'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'U', '21') where receber.numero starting with 'U'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'V', '22') where receber.numero starting with 'V'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'W', '23') where receber.numero starting with 'W'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'X', '24') where receber.numero starting with 'X'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Y', '25') where receber.numero starting with 'Y'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Z', '26') where receber.numero starting with 'Z'");
 
             ////////////////////////////////////////Retirando os caracteres que estão depois do numero////////////////////////////////////////
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'A', '') where receber.numero like '%A'");
@@ -76,6 +77,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'P', '') where receber.numero like '%P'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Q', '') where receber.numero like '%Q'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'R', '') where receber.numero like '%R'");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'S', '') where receber.numero like '%S'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'T', '') where receber.numero like '%T'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'U', '') where receber.numero like '%U'");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'V', '') where receber.numero like '%V'");
@@ -116,6 +118,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'P', '') where receber.numero containing('P')");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'Q', '') where receber.numero containing('Q')");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'R', '') where receber.numero containing('R')");
+            ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'S', '') where receber.numero containing('S')");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'T', '') where receber.numero containing('T')");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'U', '') where receber.numero containing('U')");
             ab.AtualizarInformacoesPagarReceber("UPDATE tb_conta_receber receber SET receber.numero = REPLACE(numero,'V', '') where receber.numero containing('V')");

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using FrameworkConversorG5.Firebird.Clipp.CriarTabelas;
 using FrameworkConversorG5.Firebird.Conexao;
 using FrameworkConversorG5.Firebird.Gdoor.AtualizarInformacoes;
 using FrameworkConversorG5.Firebird.Gdoor.SelecionarInformacoes;
@@ -29,6 +31,7 @@ namespace ConversorGdoor
             var acessoFirebird = new AcessoFirebird();
             var verificaFirebird = new VerificaFirebird();
             var atualizarNcmUf = new AtualizarNcmUf();
+            var tabelas = new CriarTabelasClipp();
             var produtos = new AtualizarProdutoGdoor();
             var emitente = new AtualizarEmitenteG5();
             var clientes = new SelecionarClientesGdoor();
@@ -39,8 +42,15 @@ namespace ConversorGdoor
             Etapa("AcessoFirebird.ConexaoBancoDeDados", () => acessoFirebird.ConexaoBancoDeDados(caminho));
             Etapa("AcessoFirebird.VerificaConexao", () => acessoFirebird.VerificaConexao());
 
-            // 2. MUNICIPIO, the estoque auxiliary columns and the TRIBUTACAO* tables that Gdoor
-            // relies on are built here by the Gdoor staging issue.
+            // 2. What Gdoor reads and no Gdoor class creates: MUNICIPIO (CriarTabelasClipp and
+            // Sentenças3.sql), the TRIBUTACAOCST/CSOSN/ESTADUAL rows (Sentenças2.sql) and the three
+            // estoque auxiliary columns (GdoorCamposEstoque.sql; CamposAdministradorG4 also alters
+            // tables a Gdoor database lacks). MUNICIPIOS is Gdoor's own table.
+            Etapa("CriarTabelasClipp.ApagarTabelas", () => tabelas.ApagarTabelas());
+            Etapa("CriarTabelasClipp.CriarTabelas", () => tabelas.CriarTabelas());
+            Etapa("CriarTabelasClipp.InserirDadosTabelasPessoas", () => tabelas.InserirDadosTabelasPessoas());
+            Etapa("CriarTabelasClipp.InserirDadosTabelasProdutos", () => tabelas.InserirDadosTabelasProdutos());
+            Etapa("AcessoFirebird.InserirDadosTabelas", () => acessoFirebird.InserirDadosTabelas(Directory.GetCurrentDirectory() + "\\Script\\GdoorCamposEstoque.sql"));
 
             // 3. Supplier cities take the MUNICIPIOS spelling before the address join reads them.
             Etapa("AtualizarFornecedorGdoor.AtualizarInformacoesFornecedor", () => new AtualizarFornecedorGdoor().AtualizarInformacoesFornecedor());

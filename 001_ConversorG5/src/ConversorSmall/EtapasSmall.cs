@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using FrameworkConversorG5.Firebird.Clipp.CriarTabelas;
 using FrameworkConversorG5.Firebird.Conexao;
 using FrameworkConversorG5.Firebird.Small.SelecionarInformacoes;
 
@@ -25,6 +26,7 @@ namespace ConversorSmall
             var acessoFirebird = new AcessoFirebird();
             var verificaFirebird = new VerificaFirebird();
             var atualizarNcmUf = new AtualizarNcmUf();
+            var tabelas = new CriarTabelasClipp();
             var pessoas = new SelecionarClientesFornecedoresSmall();
 
             // Environment, then the source database.
@@ -32,8 +34,11 @@ namespace ConversorSmall
             Etapa("AcessoFirebird.ConexaoBancoDeDados", () => acessoFirebird.ConexaoBancoDeDados(caminho));
             Etapa("AcessoFirebird.VerificaConexao", () => acessoFirebird.VerificaConexao());
 
-            // MUNICIPIO and MUNICIPIOS, which Endereco joins, are built here by the Small staging
-            // issue.
+            // MUNICIPIO, which Endereco joins and nothing in Small creates: CriarTabelasClipp and
+            // Sentenças3.sql. MUNICIPIOS is Small's own table.
+            Etapa("CriarTabelasClipp.ApagarTabelas", () => tabelas.ApagarTabelas());
+            Etapa("CriarTabelasClipp.CriarTabelas", () => tabelas.CriarTabelas());
+            Etapa("CriarTabelasClipp.InserirDadosTabelasPessoas", () => tabelas.InserirDadosTabelasPessoas());
 
             // G5: the version check sets the G5 connection that AtualizarNcmsUf needs; then the
             // saves. Small saves persons only.

@@ -49,7 +49,7 @@ namespace FrameworkConversorG5.Firebird.Gdoor.AtualizarInformacoes
                 var documento = new DocumentoCompletoDto()
                 {
                     Id = 01,
-                    Tipo = Documento.Cpf,
+                    Tipo = Documento.Cnpj,
                     Numero = cnpj,
                     DataExpedicao = null,
                     OrgaoEmissor = null,

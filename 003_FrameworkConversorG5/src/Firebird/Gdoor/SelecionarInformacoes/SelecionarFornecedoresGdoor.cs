@@ -242,9 +242,7 @@ where cli.codigo <> '000000' order by 1");
                         pes.Cliente = null;
                     }
 
-                    // Fornecedor stays null even though FORNECEDORID is selected and Fornecedor
-                    // fills _fornecedores.
-                    pes.Fornecedor = null;
+                    pes.Fornecedor = _fornecedores.FirstOrDefault(f => f.Id == Convert.ToInt32(pessoa.ItemArray[9]));
                     pes.Colaborador = null;
 
                     if (pessoa.ItemArray[11] != DBNull.Value)

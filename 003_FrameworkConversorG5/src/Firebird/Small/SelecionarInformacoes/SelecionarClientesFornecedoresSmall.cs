@@ -132,7 +132,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
             try
             {
                 var retorno = AcessoFirebird.SelecionarInformacoesPessoas(
-                    @"SELECT cli.datanas as nascimento, cast(cli.registro as integer) as CODIGO FROM clifor cli where char_length(cli.cgc) <= '14' and cli.clifor containing('Cliente') or (cli.clifor containing('Fornecedor')) order by 2");
+                    @"SELECT cli.datanas as nascimento, cast(cli.registro as integer) as CODIGO FROM clifor cli where char_length(cli.cgc) <= '14' and (cli.clifor containing('Cliente') or (cli.clifor containing('Fornecedor'))) order by 2");
 
                 foreach (DataRow dr in retorno.Rows)
                 {
@@ -353,11 +353,9 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     // Convert.ToInt32(null) is 0, so IdUf is always 0.
                     documento.IdUf = Convert.ToInt32(null);
 
-                    // A document row with no matching person ends the whole method, skipping every
-                    // row that follows.
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[2]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The array holds at most four documents per person. Each new entry takes the
                     // first slot after the filled ones, so slots must stay filled from the start.
@@ -386,12 +384,11 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
         {
             try
             {
-                // The CEP keeps characters 1–4 plus characters 7 onward, at most 9 of them. A
-                // 10-character value therefore yields 8 characters. Empty street becomes 'Não
-                // informado', empty comple becomes the neighbourhood 's/n', and the country id is
-                // always 1.
+                // The CEP keeps characters 1–5 plus characters 7 onward, at most 9 of them. Empty
+                // street becomes 'Não informado', empty comple becomes the neighbourhood 's/n', and
+                // the country id is always 1.
                 var retorno = AcessoFirebird.SelecionarInformacoesPessoas(
-                    @"SELECT cast(cli.registro as integer) as id, substring(cli.cep from 1 for 4)||substring(cli.cep from 7 for 9) as cep, case when cli.endere is null or (cli.endere = '') then 'Não informado' else cli.endere end as endereco, 's/n' as numero, null as complemento, case when cli.comple is null or (cli.comple = '')  then 's/n' else cli.comple end as bairro, 'Principal' as tipo, mun.id as municipioid, '1' as paisid from clifor cli inner join municipios muns on(upper(muns.nome) = upper(cli.cidade) and muns.uf = cli.estado) inner join municipio mun on(mun.codigoibge = cast(muns.codigo as integer)) order by 1");
+                    @"SELECT cast(cli.registro as integer) as id, substring(cli.cep from 1 for 5)||substring(cli.cep from 7 for 9) as cep, case when cli.endere is null or (cli.endere = '') then 'Não informado' else cli.endere end as endereco, 's/n' as numero, null as complemento, case when cli.comple is null or (cli.comple = '')  then 's/n' else cli.comple end as bairro, 'Principal' as tipo, mun.id as municipioid, '1' as paisid from clifor cli inner join municipios muns on(upper(muns.nome) = upper(cli.cidade) and muns.uf = cli.estado) inner join municipio mun on(mun.codigoibge = cast(muns.codigo as integer)) order by 1");
 
                 foreach (DataRow dr in retorno.Rows)
                 {
@@ -450,7 +447,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[0]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Room for three addresses per person, filled in order like the documents.
                     pessoa.Enderecos = pessoa.Enderecos ?? new EnderecoCompletoDto[3];
@@ -501,7 +498,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[2]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Three slots, matching the three phone columns the query can return per
                     // person.
@@ -547,7 +544,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[1]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // A single slot, since clifor has one email column per person.
                     pessoa.EnderecosEletronicos = pessoa.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];

@@ -74,7 +74,7 @@ namespace Testes
         /// </summary>
         private static string Converter()
         {
-            // SelecionarCamposPersonalizadosG4 writes its SQL to a fixed C:\ZENRIZO folder.
+            // SelecionarCamposPersonalizadosG4 writes its SQL to a fixed folder on drive C:.
             Directory.CreateDirectory(Path.Combine(Directory.GetCurrentDirectory(), "C:", "ZENRIZO"));
             Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();

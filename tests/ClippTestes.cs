@@ -30,7 +30,6 @@ namespace Testes
                 "VerificaFirebird.VerificarVersao", "VerificaFirebird.VerificaAlteracaoBancoDeDados",
                 "AtualizarNcmUf.SelecionarNcmUf", "AtualizarNcmUf.AtualizarNcmsUf"
             };
-            Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();
             using (Hospedagem.Iniciar())
             using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", "Clipp.sql"))))

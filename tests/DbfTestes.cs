@@ -20,7 +20,6 @@ namespace Testes
 
         public DbfTestes()
         {
-            Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();
         }
 

@@ -107,7 +107,6 @@ namespace Testes
 
         private static void Executar(string script, Action<BancoFirebird> etapas)
         {
-            Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();
             using (Hospedagem.Iniciar())
             using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", script))))

@@ -76,7 +76,6 @@ namespace Testes
         {
             // SelecionarCamposPersonalizadosG4 writes its SQL to a fixed folder on drive C:.
             Directory.CreateDirectory(Path.Combine(Directory.GetCurrentDirectory(), "C:", "ZENRIZO"));
-            Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();
             using (Hospedagem.Iniciar())
             using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", "GerencialG4.sql"))))

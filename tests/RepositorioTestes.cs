@@ -15,7 +15,6 @@ namespace Testes
     {
         public RepositorioTestes()
         {
-            Armazem.ArquivoSemente = Path.Combine(Directory.GetCurrentDirectory(), "Dados.xml");
             Armazem.Reiniciar();
         }
 

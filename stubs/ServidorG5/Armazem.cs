@@ -31,25 +31,10 @@ namespace ServidorG5
         private static Dictionary<Type, Tabela> _tabelas;
         private static SortedDictionary<int, Tabela> _produtosPorEmpresa;
         private static Dictionary<Type, int> _ultimoId;
-        private static List<string> _chamadas;
-        private static string _arquivoSemente;
 
-        /// <summary>The seed file: Dados.xml next to the ServidorG5 assembly, unless set.</summary>
-        public static string ArquivoSemente
-        {
-            get
-            {
-                lock (Trava)
-                {
-                    return _arquivoSemente ?? Path.Combine(
-                        Path.GetDirectoryName(typeof(Armazem).Assembly.Location) ?? ".", "Dados.xml");
-                }
-            }
-            set
-            {
-                lock (Trava) { _arquivoSemente = value; }
-            }
-        }
+        /// <summary>The seed file: Dados.xml in the folder of the program that hosts the stand-in
+        /// (a ProjectReference copies it there).</summary>
+        public static string ArquivoSemente => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dados.xml");
 
         /// <summary>Drops everything saved and reloads the seed file.</summary>
         public static void Reiniciar()
@@ -57,7 +42,7 @@ namespace ServidorG5
             var arquivo = ArquivoSemente;
             if (!File.Exists(arquivo))
                 throw new FileNotFoundException(
-                    "G5 stand-in seed file not found (Dados.xml is copied next to ServidorG5's assembly by a ProjectReference; or set Armazem.ArquivoSemente).", arquivo);
+                    "G5 stand-in seed file not found (Dados.xml is copied next to the hosting program by a ProjectReference).", arquivo);
             var semente = SementeG5.Carregar(arquivo);
             lock (Trava)
             {
@@ -65,13 +50,13 @@ namespace ServidorG5
                 _tabelas = new Dictionary<Type, Tabela>();
                 _produtosPorEmpresa = new SortedDictionary<int, Tabela>();
                 _ultimoId = new Dictionary<Type, int>();
-                _chamadas = new List<string>();
                 foreach (var p in semente.Pessoas) GravarNaTabela(TabelaDe(typeof(PessoaCompletaDto)), p);
                 foreach (var u in semente.UnidadesMedida) GravarNaTabela(TabelaDe(typeof(UnidadeMedidaCompletoDto)), u);
             }
         }
 
-        private static void Garantir()
+        /// <summary>Loads the seed if nothing is loaded yet.</summary>
+        internal static void Garantir()
         {
             if (_tabelas == null)
             {
@@ -124,13 +109,6 @@ namespace ServidorG5
             }
         }
 
-        /// <summary>Records that an operation was called (e.g. "PessoaService.SalvarPessoa").</summary>
-        public static void RegistrarChamada(string operacao)
-        {
-            Garantir();
-            lock (Trava) { _chamadas.Add(operacao); }
-        }
-
         // ------------------------------------------------------------------ reading what is kept
 
         /// <summary>The person with that id (seed or saved), or null.</summary>
@@ -149,13 +127,6 @@ namespace ServidorG5
                     ? t.Itens.Cast<ProdutoEServicoCompletoDto>().ToList()
                     : new List<ProdutoEServicoCompletoDto>();
             }
-        }
-
-        /// <summary>The company ids products were saved for.</summary>
-        public static IList<int> EmpresasComProdutos()
-        {
-            Garantir();
-            lock (Trava) { return _produtosPorEmpresa.Keys.ToList(); }
         }
 
         /// <summary>The product (ProdutoEServicoCompletoDto.Id) with that id, from whichever company list holds it (lowest company id first), or null.</summary>
@@ -193,45 +164,21 @@ namespace ServidorG5
             }
         }
 
-        /// <summary>The last id handed out (or seen) for a kind, nested records included; 0 if none.</summary>
-        public static int UltimoId<T>() => UltimoId(typeof(T));
-
-        public static int UltimoId(Type tipo)
-        {
-            Garantir();
-            lock (Trava) { return _ultimoId.TryGetValue(tipo, out var v) ? v : 0; }
-        }
-
-        /// <summary>The operations called since the last Reiniciar, in order ("Service.Operation").</summary>
-        public static IList<string> Chamadas()
-        {
-            Garantir();
-            lock (Trava) { return _chamadas.ToList(); }
-        }
-
         public static IList<UnidadeMedidaCompletoDto> UnidadesMedida() => Listar<UnidadeMedidaCompletoDto>();
         public static IList<GrupoCompletoDto> Grupos() => Listar<GrupoCompletoDto>();
-        public static IList<FatorConversaoCompletoDto> FatoresConversao() => Listar<FatorConversaoCompletoDto>();
         public static IList<CampoPersonalizadoCompletoDto> CamposPersonalizados() => Listar<CampoPersonalizadoCompletoDto>();
         public static IList<InformacaoCampoPersonalizadoCompletoDto> InformacoesCamposPersonalizados() => Listar<InformacaoCampoPersonalizadoCompletoDto>();
         public static IList<RelacaoProdutoPessoaCompletoDto> RelacoesProdutoPessoa() => Listar<RelacaoProdutoPessoaCompletoDto>();
-        public static IList<SerialCompletoDto> Seriais() => Listar<SerialCompletoDto>();
-        public static IList<GradeLinhaCompletaDto> GradeLinhas() => Listar<GradeLinhaCompletaDto>();
-        public static IList<GradeColunaCompletaDto> GradeColunas() => Listar<GradeColunaCompletaDto>();
         public static IList<GradeCompletaDto> Grades() => Listar<GradeCompletaDto>();
         public static IList<TributacaoIpiCompletaDto> TributacoesIpi() => Listar<TributacaoIpiCompletaDto>();
-        public static IList<TributacaoPisCofinsCompletaDto> TributacoesPisCofins() => Listar<TributacaoPisCofinsCompletaDto>();
         public static IList<TributacaoFederalCompletaDto> TributacoesFederais() => Listar<TributacaoFederalCompletaDto>();
         public static IList<TributacaoMunicipalCompletaDto> TributacoesMunicipais() => Listar<TributacaoMunicipalCompletaDto>();
-        public static IList<TributacaoCsosnCompletaDto> TributacoesCsosn() => Listar<TributacaoCsosnCompletaDto>();
         public static IList<TributacaoCstCompletaDto> TributacoesCst() => Listar<TributacaoCstCompletaDto>();
         public static IList<TributacaoEstadualCompletaDto> TributacoesEstaduais() => Listar<TributacaoEstadualCompletaDto>();
         public static IList<PagarReceberCompletoDto> PagarReceber() => Listar<PagarReceberCompletoDto>();
-        public static IList<ObjetoCompletoDto> Objetos() => Listar<ObjetoCompletoDto>();
 
         // ------------------------------------------------------------------ seed-only data
 
-        public static IList<PaisSemente> Paises() { Garantir(); lock (Trava) return _semente.Paises.ToList(); }
         public static IList<UfSemente> Ufs() { Garantir(); lock (Trava) return _semente.Ufs.ToList(); }
         public static IList<MunicipioCompletoDto> Municipios() { Garantir(); lock (Trava) return _semente.Municipios.ToList(); }
         public static IList<CodigoFiscalSemente> CodigosFiscais() { Garantir(); lock (Trava) return _semente.CodigosFiscais.ToList(); }

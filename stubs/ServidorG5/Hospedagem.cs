@@ -75,7 +75,7 @@ namespace ServidorG5
         /// </summary>
         public static Hospedagem Iniciar(string enderecoBase)
         {
-            Armazem.Chamadas(); // loads the seed now, so a bad seed file fails here, not in a call
+            Armazem.Garantir(); // loads the seed now, so a bad seed file fails here, not in a call
 
             ThreadPool.GetMinThreads(out var trabalho, out var es);
             if (trabalho < 32 || es < 32)

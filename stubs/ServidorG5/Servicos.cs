@@ -70,7 +70,6 @@ namespace ServidorG5.Servicos
     {
         public MunicipioCompletoDto[] ObterMunicipioCompletoLista()
         {
-            Armazem.RegistrarChamada("MunicipioService.ObterMunicipioCompletoLista");
             return Armazem.Municipios().ToArray();
         }
     }
@@ -79,7 +78,6 @@ namespace ServidorG5.Servicos
     {
         public UfListaDto[] ObterUfListaPorSigla(string informacao)
         {
-            Armazem.RegistrarChamada("UfService.ObterUfListaPorSigla");
             if (string.IsNullOrWhiteSpace(informacao)) return new UfListaDto[0];
             return Armazem.Ufs()
                 .Where(u => Filtro.Confere(u.Sigla, informacao, true))
@@ -92,7 +90,6 @@ namespace ServidorG5.Servicos
     {
         public UnidadeMedidaListaDto[] ObterUnidadeMedidaListaPorDescricaoDetalhada(string informacao, OpcoesTipoFiltro opcaoTipoFiltro)
         {
-            Armazem.RegistrarChamada("UnidadeMedidaService.ObterUnidadeMedidaListaPorDescricaoDetalhada");
             var literal = Filtro.Literal(opcaoTipoFiltro);
             return Armazem.UnidadesMedida()
                 .Where(u => Filtro.Confere(u.Descricao, informacao, literal) || Filtro.Confere(u.Sigla, informacao, literal))
@@ -102,7 +99,6 @@ namespace ServidorG5.Servicos
 
         public int SalvarUnidadeMedida(UnidadeMedidaCompletoDto unidadeMedidaCompletoDto)
         {
-            Armazem.RegistrarChamada("UnidadeMedidaService.SalvarUnidadeMedida");
             return Armazem.Salvar(unidadeMedidaCompletoDto);
         }
     }
@@ -111,7 +107,6 @@ namespace ServidorG5.Servicos
     {
         public CodigoFiscalTributarioListaDto[] ObterCodigoFiscalTributarioListaPorNumero(string informacao, string ufEmpresa, CodigoFiscalTributario tipo, OpcoesTipoFiltro opcaoTipoFiltro)
         {
-            Armazem.RegistrarChamada("CodigoFiscalTributarioService.ObterCodigoFiscalTributarioListaPorNumero");
             var literal = Filtro.Literal(opcaoTipoFiltro);
             var uf = (ufEmpresa ?? string.Empty).Trim();
             return Armazem.CodigosFiscais()
@@ -127,19 +122,16 @@ namespace ServidorG5.Servicos
     {
         public PessoaCompletaDto ObterPessoaCompletaPorId(int id)
         {
-            Armazem.RegistrarChamada("PessoaService.ObterPessoaCompletaPorId");
             return Armazem.Pessoa(id);
         }
 
         public int SalvarPessoa(PessoaCompletaDto pessoaCompletaDto)
         {
-            Armazem.RegistrarChamada("PessoaService.SalvarPessoa");
             return Armazem.Salvar(pessoaCompletaDto);
         }
 
         public void SalvarListaPessoaCompleta(PessoaCompletaDto[] listaPessoaCompleta)
         {
-            Armazem.RegistrarChamada("PessoaService.SalvarListaPessoaCompleta");
             Armazem.SalvarLista(listaPessoaCompleta);
         }
     }
@@ -148,13 +140,11 @@ namespace ServidorG5.Servicos
     {
         public ProdutoEServicoCompletoDto ObterProdutoEServicoCompletoPorProdutoId(int id)
         {
-            Armazem.RegistrarChamada("ProdutoEServicoService.ObterProdutoEServicoCompletoPorProdutoId");
             return Armazem.Produto(id);
         }
 
         public void SalvarListaProdutoEServicoCompletoPorIdEmpresa(ProdutoEServicoCompletoDto[] listaProdutoEServicoCompleto, int idEmpresa)
         {
-            Armazem.RegistrarChamada("ProdutoEServicoService.SalvarListaProdutoEServicoCompletoPorIdEmpresa");
             Armazem.SalvarProdutos(listaProdutoEServicoCompleto, idEmpresa);
         }
     }
@@ -163,7 +153,6 @@ namespace ServidorG5.Servicos
     {
         public int SalvarFatorConversao(FatorConversaoCompletoDto fatorConversaoCompletoDto)
         {
-            Armazem.RegistrarChamada("FatorConversaoService.SalvarFatorConversao");
             return Armazem.Salvar(fatorConversaoCompletoDto);
         }
     }
@@ -172,13 +161,11 @@ namespace ServidorG5.Servicos
     {
         public int SalvarCampoPersonalizado(CampoPersonalizadoCompletoDto campoPersonalizado)
         {
-            Armazem.RegistrarChamada("CamposPersonalizadosService.SalvarCampoPersonalizado");
             return Armazem.Salvar(campoPersonalizado);
         }
 
         public int SalvarInformacaoCampoPersonalizado(InformacaoCampoPersonalizadoCompletoDto informacao)
         {
-            Armazem.RegistrarChamada("CamposPersonalizadosService.SalvarInformacaoCampoPersonalizado");
             return Armazem.Salvar(informacao);
         }
     }
@@ -187,7 +174,6 @@ namespace ServidorG5.Servicos
     {
         public void SalvarRelacaoProdutoPessoa(RelacaoProdutoPessoaCompletoDto[] relacoesProdutosPessoasCompletosDto)
         {
-            Armazem.RegistrarChamada("RelacaoProdutoPessoaService.SalvarRelacaoProdutoPessoa");
             Armazem.SalvarLista(relacoesProdutosPessoasCompletosDto);
         }
     }
@@ -196,7 +182,6 @@ namespace ServidorG5.Servicos
     {
         public int SalvarGrupo(GrupoCompletoDto grupoCompletoDto)
         {
-            Armazem.RegistrarChamada("GrupoService.SalvarGrupo");
             return Armazem.Salvar(grupoCompletoDto);
         }
     }
@@ -205,7 +190,6 @@ namespace ServidorG5.Servicos
     {
         public int SalvarSerial(SerialCompletoDto serialCompletoDto)
         {
-            Armazem.RegistrarChamada("SerialService.SalvarSerial");
             return Armazem.Salvar(serialCompletoDto);
         }
     }
@@ -214,19 +198,16 @@ namespace ServidorG5.Servicos
     {
         public int SalvarGradeLinha(GradeLinhaCompletaDto gradeLinhaCompletaDto)
         {
-            Armazem.RegistrarChamada("GradeService.SalvarGradeLinha");
             return Armazem.Salvar(gradeLinhaCompletaDto);
         }
 
         public int SalvarGradeColuna(GradeColunaCompletaDto gradeColunaCompletaDto)
         {
-            Armazem.RegistrarChamada("GradeService.SalvarGradeColuna");
             return Armazem.Salvar(gradeColunaCompletaDto);
         }
 
         public int SalvarGrade(GradeCompletaDto gradeCompletaDto)
         {
-            Armazem.RegistrarChamada("GradeService.SalvarGrade");
             return Armazem.Salvar(gradeCompletaDto);
         }
     }
@@ -235,19 +216,16 @@ namespace ServidorG5.Servicos
     {
         public int SalvarTributacaoIpi(TributacaoIpiCompletaDto tributacaoFederalCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoFederalService.SalvarTributacaoIpi");
             return Armazem.Salvar(tributacaoFederalCompletaDto);
         }
 
         public int SalvarTributacaoPisCofins(TributacaoPisCofinsCompletaDto tributacaoPisCofinsCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoFederalService.SalvarTributacaoPisCofins");
             return Armazem.Salvar(tributacaoPisCofinsCompletaDto);
         }
 
         public int SalvarTributacaoFederal(TributacaoFederalCompletaDto tributacaoFederalCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoFederalService.SalvarTributacaoFederal");
             return Armazem.Salvar(tributacaoFederalCompletaDto);
         }
     }
@@ -256,7 +234,6 @@ namespace ServidorG5.Servicos
     {
         public int SalvarTributacaoMunicipal(TributacaoMunicipalCompletaDto tributacaoMunicipalCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoMunicipalService.SalvarTributacaoMunicipal");
             return Armazem.Salvar(tributacaoMunicipalCompletaDto);
         }
     }
@@ -265,19 +242,16 @@ namespace ServidorG5.Servicos
     {
         public int SalvarTributacaoCsosn(TributacaoCsosnCompletaDto tributacaoCsosnCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoEstadualService.SalvarTributacaoCsosn");
             return Armazem.Salvar(tributacaoCsosnCompletaDto);
         }
 
         public int SalvarTributacaoCst(TributacaoCstCompletaDto tributacaoCstCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoEstadualService.SalvarTributacaoCst");
             return Armazem.Salvar(tributacaoCstCompletaDto);
         }
 
         public int SalvarTributacaoEstadual(TributacaoEstadualCompletaDto tributacaoMunicipalCompletaDto)
         {
-            Armazem.RegistrarChamada("TributacaoEstadualService.SalvarTributacaoEstadual");
             return Armazem.Salvar(tributacaoMunicipalCompletaDto);
         }
     }
@@ -286,7 +260,6 @@ namespace ServidorG5.Servicos
     {
         public void SalvarListaPagarEReceber(PagarReceberCompletoDto[] listaPagarEReceberCompleto)
         {
-            Armazem.RegistrarChamada("PagarReceberService.SalvarListaPagarEReceber");
             Armazem.SalvarLista(listaPagarEReceberCompleto);
         }
     }
@@ -295,7 +268,6 @@ namespace ServidorG5.Servicos
     {
         public int SalvarObjeto(ObjetoCompletoDto objetoCompletoDto)
         {
-            Armazem.RegistrarChamada("ObjetoService.SalvarObjeto");
             return Armazem.Salvar(objetoCompletoDto);
         }
     }

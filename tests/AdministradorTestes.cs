@@ -23,26 +23,11 @@ namespace Testes
         [Fact]
         public void BancoAdministradorConvertidoPelasEtapasDaJanela()
         {
-            // The G5 block (version check, NCM rates by UF) has its own tests in G5Testes.cs.
-            var blocoG5 = new[]
+            Conversao.Executar("AdministradorG4.sql", caminho => EtapasAdministrador.Etapas(caminho, "RegimeNormal", Cnpj, true, false, "SP"), banco =>
             {
-                "VerificaFirebird.VerificarVersao", "VerificaFirebird.VerificaAlteracaoBancoDeDados",
-                "AtualizarNcmUf.SelecionarNcmUf", "AtualizarNcmUf.AtualizarNcmsUf"
-            };
-
-            Armazem.Reiniciar();
-            using (Hospedagem.Iniciar())
-            using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", "AdministradorG4.sql"))))
-            {
-                foreach (var etapa in EtapasAdministrador.Etapas(banco.Caminho, "RegimeNormal", Cnpj, true, false, "SP")
-                    .Where(e => !blocoG5.Contains(e.Key)))
-                {
-                    etapa.Value();
-                }
-
                 // The trigger is dropped before the mass updates of RECEBER.
                 Assert.Equal(0, Convert.ToInt32(banco.Valor("select count(*) from rdb$triggers where rdb$trigger_name = 'RECEBER_AU'")));
-            }
+            });
 
             // Persons 5.. in the order clients, suppliers, carriers: documents, municipality of the
             // address, phones, e-mail. An unknown city takes the city of the company, itself

@@ -24,26 +24,12 @@ namespace Testes
         [Fact]
         public void BancoClippConvertidoPelasEtapasDaJanela()
         {
-            // The G5 block (version check, NCM rates by UF) has its own tests in G5Testes.cs.
-            var blocoG5 = new[]
+            Conversao.Executar("Clipp.sql", caminho => EtapasClipp.Etapas(caminho, "RegimeNormal", Cnpj, "Real", false, "RO"), banco =>
             {
-                "VerificaFirebird.VerificarVersao", "VerificaFirebird.VerificaAlteracaoBancoDeDados",
-                "AtualizarNcmUf.SelecionarNcmUf", "AtualizarNcmUf.AtualizarNcmsUf"
-            };
-            Armazem.Reiniciar();
-            using (Hospedagem.Iniciar())
-            using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", "Clipp.sql"))))
-            {
-                foreach (var etapa in EtapasClipp.Etapas(banco.Caminho, "RegimeNormal", Cnpj, "Real", false, "RO")
-                    .Where(e => !blocoG5.Contains(e.Key)))
-                {
-                    etapa.Value();
-                }
-
                 // The procedures go before the helper columns they use.
                 Assert.Equal(0, Convert.ToInt32(banco.Valor("select count(*) from rdb$procedures where rdb$procedure_name in ('PAGARCERTO', 'RECEBERCERTO')")));
                 Assert.Equal(0, Convert.ToInt32(banco.Valor("select count(*) from rdb$relation_fields where rdb$relation_name starting with 'TB_' and rdb$field_name in ('ORDEM', 'PESSOAID')")));
-            }
+            });
 
             var empresa = Armazem.Pessoa(4);
             Assert.Equal(CodigoDoRegimeTributario.RegimeNormal, empresa.Emitente.CodigoDoRegimeTributario);

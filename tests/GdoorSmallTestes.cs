@@ -21,13 +21,8 @@ namespace Testes
         [Fact]
         public void GdoorConverteEmitenteClientesFornecedoresEImpostosDosProdutos()
         {
-            Executar("Gdoor.sql", banco =>
+            Conversao.Executar("Gdoor.sql", caminho => EtapasGdoor.Etapas(caminho, "RegimeNormal", "11.222.333/0001-81", "RO"), banco =>
             {
-                foreach (var etapa in EtapasGdoor.Etapas(banco.Caminho, "RegimeNormal", "11.222.333/0001-81", "RO").Where(e => !EtapaG5(e.Key)))
-                {
-                    etapa.Value();
-                }
-
                 // The issuer (RO) takes the RO rate; CST and state ids come from Sentenças2.sql's rows.
                 Assert.Equal("18.0000|000|3|2", Convert.ToString(banco.Valor("select icms || '|' || st || '|' || tributacaocstid || '|' || estadualid from estoque where codigo = '000001'")));
                 Assert.Equal("0.0000|060|5|5", Convert.ToString(banco.Valor("select icms || '|' || st || '|' || tributacaocstid || '|' || estadualid from estoque where codigo = '000002'")));
@@ -71,13 +66,7 @@ namespace Testes
         [Fact]
         public void SmallConverteClientesEFornecedoresDoClifor()
         {
-            Executar("Small.sql", banco =>
-            {
-                foreach (var etapa in EtapasSmall.Etapas(banco.Caminho, "SP").Where(e => !EtapaG5(e.Key)))
-                {
-                    etapa.Value();
-                }
-            });
+            Conversao.Executar("Small.sql", caminho => EtapasSmall.Etapas(caminho, "SP"));
 
             var ana = Pessoa("Ana Souza");
             Assert.Equal("Cliente Fisica", Papeis(ana));
@@ -104,18 +93,6 @@ namespace Testes
             Assert.Equal("13015200 2", Endereco(joao));
             Assert.Null(Email(joao));
         }
-
-        private static void Executar(string script, Action<BancoFirebird> etapas)
-        {
-            Armazem.Reiniciar();
-            using (Hospedagem.Iniciar())
-            using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", script))))
-            {
-                etapas(banco);
-            }
-        }
-
-        private static bool EtapaG5(string nome) => nome.StartsWith("VerificaFirebird.") || nome.StartsWith("AtualizarNcmUf.");
 
         private static PessoaCompletaDto Pessoa(string nome) => Armazem.Pessoas().Single(p => p.Nome == nome);
 

@@ -76,16 +76,7 @@ namespace Testes
         {
             // SelecionarCamposPersonalizadosG4 writes its SQL to a fixed folder on drive C:.
             Directory.CreateDirectory(Path.Combine(Directory.GetCurrentDirectory(), "C:", "ZENRIZO"));
-            Armazem.Reiniciar();
-            using (Hospedagem.Iniciar())
-            using (var banco = new BancoFirebird(File.ReadAllText(Path.Combine("..", "..", "..", "Dados", "GerencialG4.sql"))))
-            {
-                foreach (var etapa in EtapasGerencial.Etapas(banco.Caminho, "RegimeNormal", "11.222.333/0001-81", true, true, 0, false, "SP")
-                    .Where(e => !e.Key.StartsWith("VerificaFirebird.") && !e.Key.StartsWith("AtualizarNcmUf.")))
-                {
-                    etapa.Value();
-                }
-            }
+            Conversao.Executar("GerencialG4.sql", caminho => EtapasGerencial.Etapas(caminho, "RegimeNormal", "11.222.333/0001-81", true, true, 0, false, "SP"));
 
             return string.Join("|", Armazem.Pessoas().Select(p => p.Id + " " + p.Nome + " " + string.Join(",", Documentos(p))))
                 + string.Join("|", Armazem.Produtos(4).Select(p => p.Descricao + " " + p.IdTributacaoFederal))

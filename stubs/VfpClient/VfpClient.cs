@@ -28,8 +28,8 @@ namespace VfpClient
         public ConnectionState State { get; private set; } = ConnectionState.Closed;
 
         /// <summary>
-        /// Folder the tables live in: Data Source itself, or its directory when it names a .DBF
-        /// or .DBC file. Backslashes are turned into the platform separator.
+        /// Folder the tables live in: the directory of the .DBF file Data Source names.
+        /// Backslashes are turned into the platform separator.
         /// </summary>
         public string Pasta
         {
@@ -52,13 +52,7 @@ namespace VfpClient
                     throw new InvalidOperationException("The connection string has no Data Source: " + ConnectionString);
                 }
 
-                fonte = Dbf.Normalizar(fonte);
-                string extensao = Path.GetExtension(fonte).ToUpperInvariant();
-
-                if (extensao == ".DBF" || extensao == ".DBC")
-                {
-                    fonte = Path.GetDirectoryName(fonte);
-                }
+                fonte = Path.GetDirectoryName(Dbf.Normalizar(fonte));
 
                 return string.IsNullOrEmpty(fonte) ? "." : fonte;
             }
@@ -105,7 +99,7 @@ namespace VfpClient
     public class VfpDataAdapter
     {
         private static readonly Regex Select = new Regex(
-            @"^\s*select\s+(?<campos>.+?)\s+from\s+(?<tabela>\S+?)\s*;?\s*$",
+            @"^\s*select\s+(?<campos>.+?)\s+from\s+(?<tabela>\S+?)\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         public VfpDataAdapter(VfpCommand command)
@@ -128,13 +122,7 @@ namespace VfpClient
                 throw new NotSupportedException("VfpClient stand-in does not support this statement: " + texto);
             }
 
-            var tabela = Dbf.Normalizar(partes.Groups["tabela"].Value.Trim('"', '[', ']'));
-
-            if (Path.GetExtension(tabela) == "")
-            {
-                tabela += ".DBF";
-            }
-
+            var tabela = partes.Groups["tabela"].Value + ".DBF";
             var arquivo = Dbf.Resolver(Path.Combine(SelectCommand.Connection.Pasta, tabela));
             var dbf = new Dbf(arquivo);
 
@@ -157,7 +145,6 @@ namespace VfpClient
                 foreach (var item in lista.Split(','))
                 {
                     var nome = item.Trim();
-                    nome = nome.Substring(nome.LastIndexOf('.') + 1);
                     int indice = dbf.Campos.FindIndex(c => c.Nome.Equals(nome, StringComparison.OrdinalIgnoreCase));
 
                     if (indice < 0)
@@ -165,15 +152,7 @@ namespace VfpClient
                         throw new Exception("SQL: Column '" + item.Trim() + "' is not found in " + arquivo + ".");
                     }
 
-                    // A field selected twice gets a second, distinct column name.
-                    var coluna = nome;
-
-                    for (int n = 2; selecao.Any(s => s.Key.Equals(coluna, StringComparison.OrdinalIgnoreCase)); n++)
-                    {
-                        coluna = nome + "_" + n;
-                    }
-
-                    selecao.Add(new KeyValuePair<string, int>(coluna, indice));
+                    selecao.Add(new KeyValuePair<string, int>(nome, indice));
                 }
             }
 
@@ -223,11 +202,10 @@ namespace VfpClient
                 {
                     switch (Tipo)
                     {
-                        case 'N': case 'F': case 'Y': return typeof(decimal);
-                        case 'D': case 'T': return typeof(DateTime);
+                        case 'N': case 'F': return typeof(decimal);
+                        case 'D': return typeof(DateTime);
                         case 'L': return typeof(bool);
                         case 'I': return typeof(int);
-                        case 'B': return typeof(double);
                         default: return typeof(string);
                     }
                 }
@@ -334,15 +312,6 @@ namespace VfpClient
                     }
                 case 'I':
                     return BitConverter.ToInt32(_dados, p);
-                case 'Y':
-                    return BitConverter.ToInt64(_dados, p) / 10000m;
-                case 'B':
-                    return BitConverter.ToDouble(_dados, p);
-                case 'T':
-                    int dia = BitConverter.ToInt32(_dados, p);
-                    return dia <= 0
-                        ? (object)DBNull.Value
-                        : new DateTime(1, 1, 1).AddDays(dia - 1721426).AddMilliseconds(BitConverter.ToInt32(_dados, p + 4));
                 default:
                     return texto;
             }

@@ -2,7 +2,8 @@
 # Starts the Firebird 3 server and sets up the two logins the code names:
 # - SYSDBA/masterkey for the source databases (AcessoFirebird.ConexaoBancoDeDados);
 # - the G5 database at the fixed Windows path of VerificaFirebird, through an alias whose own
-#   security database holds SYSDBA with the password literal that file names.
+#   security database holds SYSDBA with the password literal that file names, and the tables
+#   of its stand-in (stubs/BancoG5).
 set -euo pipefail
 FB=/etc/firebird/3.0
 G5DIR=/var/lib/firebird/3.0/data
@@ -26,6 +27,8 @@ create user SYSDBA password '$G5PASS' using plugin Srp;
 commit;
 SQL
 fi
+# The G5 database's tables, made anew from their stand-in (stubs/BancoG5/Tabelas.sql)
+su -s /bin/bash firebird -c "isql-fb -q -user SYSDBA $G5" < "$(dirname "$0")/../stubs/BancoG5/Tabelas.sql"
 # SYSDBA/masterkey in the main security database, set embedded while the server is down
 su -s /bin/bash firebird -c "isql-fb -q -user SYSDBA security.db" <<SQL
 create or alter user SYSDBA password 'masterkey' using plugin Srp;

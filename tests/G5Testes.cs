@@ -15,7 +15,7 @@ namespace Testes
         [Fact]
         public void VersaoELidaDaTabelaVersaoDoG5()
         {
-            BancoG5.Recriar("insert into VERSAO values (1, 327);");
+            BancoG5.Recriar("update VERSAO set VERSAO = 327;");
 
             Assert.Equal(327, new VerificaFirebird().VerificarVersao());
         }
@@ -23,9 +23,7 @@ namespace Testes
         [Fact]
         public void NcmsDaUfSubstituemOsDoG5ComAliquotasDatasENcmId()
         {
-            BancoG5.Recriar("insert into VERSAO values (1, 1);\n" +
-                            "insert into CODIGOFISCALTRIBUTARIO values (7, '1012100', 0);\n" +
-                            "insert into CODIGOFISCALTRIBUTARIOUF (ID, UF, NUMERO) values (99, 'SP', 'velho');");
+            BancoG5.Recriar("insert into CODIGOFISCALTRIBUTARIOUF (ID, UF, NUMERO) values (99, 'SP', 'velho');");
             // The window runs the version check first: it points the G5 connection at its database.
             new VerificaFirebird().VerificarVersao();
 
@@ -33,7 +31,7 @@ namespace Testes
             var pasta = Path.Combine(Directory.GetCurrentDirectory(), "C:", "ZenriZo", "SuiteG5", "Servidor", "CodigoFiscalTributario");
             Directory.CreateDirectory(pasta);
             var linhas = new StringBuilder("codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal;vigenciainicio;vigenciafim;chave;versao;fonte\n");
-            linhas.Append("01012100;;0;Cavalos;13.45;15.45;18;0;01/01/2017;30/06/2017;9oi3aC;17.2.B;IBPTax\n");
+            linhas.Append("02013000;;0;Carnes;13.45;15.45;18;0;01/01/2017;30/06/2017;9oi3aC;17.2.B;IBPTax\n");
             linhas.Append("22021000;01;0;Agua;20.5;22;25.1;0;01/01/2017;30/06/2017;9oi3aC;17.2.B;IBPTax\n");
             for (var i = 3; i < 11787; i++)
             {
@@ -57,7 +55,7 @@ namespace Testes
 
             Assert.Equal(11788, Convert.ToInt32(BancoG5.Valor("select count(*) from CODIGOFISCALTRIBUTARIOUF")));
             Assert.Equal(0, Convert.ToInt32(BancoG5.Valor("select count(*) from CODIGOFISCALTRIBUTARIOUF where NUMERO = 'velho'")));
-            Assert.Equal(7, Convert.ToInt32(BancoG5.Valor("select NCMID from CODIGOFISCALTRIBUTARIOUF where NUMERO = '1012100'")));
+            Assert.Equal(4, Convert.ToInt32(BancoG5.Valor("select NCMID from CODIGOFISCALTRIBUTARIOUF where NUMERO = '2013000'")));
             Assert.Equal(13.45m, Convert.ToDecimal(BancoG5.Valor("select ALIQUOTANACIONAL from CODIGOFISCALTRIBUTARIOUF where ID = 2")));
             Assert.Equal(25.1m, Convert.ToDecimal(BancoG5.Valor("select ALIQUOTAESTADUAL from CODIGOFISCALTRIBUTARIOUF where NUMERO = '22021000' and EXTARIFARIO = 1")));
             Assert.Equal(new DateTime(2017, 6, 30), Convert.ToDateTime(BancoG5.Valor("select DATAVIGENCIAFIM from CODIGOFISCALTRIBUTARIOUF where ID = 3")));

@@ -1,3 +1,4 @@
+using System.IO;
 using FirebirdSql.Data.FirebirdClient;
 using FirebirdSql.Data.Isql;
 
@@ -5,21 +6,15 @@ namespace Testes.Apoio
 {
     /// <summary>
     /// The G5 database as VerificaFirebird names it: the Firebird alias of its fixed path, with
-    /// the login of its own security database. Its tables are made anew for each test.
+    /// the login of its own security database. Its stand-in tables are made anew for each test.
     /// </summary>
     public static class BancoG5
     {
         public const string ConnectionString =
             @"Server=localhost;User=SYSDBA;Password=<password>;Database=C:\Zenrizo\SuiteG5\Servidor\Dados\DADOS.FDB";
 
-        private const string Tabelas =
-            "create table VERSAO (ID integer, VERSAO integer);\n" +
-            "create table CODIGOFISCALTRIBUTARIO (ID integer, NUMERO varchar(10), EXTARIFARIO integer);\n" +
-            "create table CODIGOFISCALTRIBUTARIOUF (ID integer, UF varchar(2), NUMERO varchar(10), " +
-            "DATAVIGENCIAINICIO timestamp, DATAVIGENCIAFIM timestamp, CHAVE varchar(10), VERSAO varchar(10), " +
-            "FONTE varchar(50), ALIQUOTANACIONAL decimal(15,4), ALIQUOTAIMPORTACAO decimal(15,4), " +
-            "ALIQUOTAESTADUAL decimal(15,4), ALIQUOTAMUNICIPAL decimal(15,4), EXTARIFARIO integer, NCMID integer);\n" +
-            "create sequence CODIGOFISCALTRIBUTARIOUFGEN;\n";
+        /// <summary>The G5 database's stand-in tables, as .ci/firebird.sh makes them.</summary>
+        private static readonly string Tabelas = File.ReadAllText(Path.Combine("..", "..", "..", "..", "stubs", "BancoG5", "Tabelas.sql"));
 
         public static void Recriar(string dados)
         {
@@ -28,18 +23,9 @@ namespace Testes.Apoio
             using (var conexao = new FbConnection(ConnectionString))
             {
                 conexao.Open();
-                foreach (var objeto in new[] { "table VERSAO", "table CODIGOFISCALTRIBUTARIO", "table CODIGOFISCALTRIBUTARIOUF", "sequence CODIGOFISCALTRIBUTARIOUFGEN" })
-                {
-                    try
-                    {
-                        new FbCommand("drop " + objeto, conexao).ExecuteNonQuery();
-                    }
-                    catch (FbException)
-                    {
-                        // not there yet
-                    }
-                }
                 var script = new FbScript(Tabelas + dados);
+                // The client's script parser doesn't know RECREATE SEQUENCE; it runs as any DDL.
+                script.UnknownStatement += (s, e) => { e.NewStatementType = SqlStatementType.CreateSequence; e.Handled = true; };
                 script.Parse();
                 var lote = new FbBatchExecution(conexao);
                 lote.AppendSqlStatements(script);

@@ -10,8 +10,8 @@ using FrameworkConversorG5.Firebird.Conexao;
 namespace ConversorAdministradorG4
 {
     /// <summary>
-    /// The Administrador G4 conversion as one ordered list of named steps, in the order of
-    /// shared/reference/gerencial-administrador.md §2.3. ConversorAdministradorView runs it; the
+    /// The Administrador G4 conversion as one ordered list of named steps, each after
+    /// the steps it needs. ConversorAdministradorView runs it; the
     /// tests compile this file in and run the same list, so it uses only 003, 002 and BCL types.
     /// </summary>
     public static class EtapasAdministrador

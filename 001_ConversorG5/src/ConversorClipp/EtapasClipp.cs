@@ -10,8 +10,8 @@ using FrameworkConversorG5.Firebird.Conexao;
 namespace ConversorClipp
 {
     /// <summary>
-    /// The Clipp conversion as one ordered list of named steps, in the order of
-    /// shared/reference/clipp-gdoor-small.md §1.2 ("Reconstructed full Clipp sequence").
+    /// The Clipp conversion as one ordered list of named steps, each after
+    /// the steps it needs.
     /// ConversorClippView runs it; the tests compile this file in and run the same list, so it uses
     /// only 003, 002 and BCL types.
     /// </summary>

@@ -10,8 +10,8 @@ using VerificaFirebird = FrameworkConversorG5.Firebird.Conexao.VerificaFirebird;
 namespace ConversorDb
 {
     /// <summary>
-    /// The Paradox conversion as one ordered list of named steps, in the order of
-    /// shared/reference/dbf-paradox-shared.md §1.4. ConversorDbView runs it; the tests compile this
+    /// The Paradox conversion as one ordered list of named steps, each after
+    /// the steps it needs. ConversorDbView runs it; the tests compile this
     /// file in and run the same list, so it uses only 003, 002 and BCL types.
     /// </summary>
     public static class EtapasDb

@@ -11,8 +11,8 @@ using VerificaFirebirdG5 = FrameworkConversorG5.Firebird.Conexao.VerificaFirebir
 namespace ConversorDbf
 {
     /// <summary>
-    /// The DBF conversion as one ordered list of named steps, in the order of
-    /// shared/reference/dbf-paradox-shared.md §1.4. ConversorDbfView runs it; the tests compile
+    /// The DBF conversion as one ordered list of named steps, each after
+    /// the steps it needs. ConversorDbfView runs it; the tests compile
     /// this file in and run the same list, so it uses only 003, 002 and BCL types.
     /// </summary>
     public static class EtapasDbf

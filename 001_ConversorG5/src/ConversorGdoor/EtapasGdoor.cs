@@ -9,8 +9,8 @@ using FrameworkConversorG5.Firebird.Gdoor.SelecionarInformacoes;
 namespace ConversorGdoor
 {
     /// <summary>
-    /// The Gdoor conversion as one ordered list of named steps, in the order of
-    /// shared/reference/clipp-gdoor-small.md §2.2 ("Reconstructed Gdoor sequence").
+    /// The Gdoor conversion as one ordered list of named steps, each after
+    /// the steps it needs.
     /// ConversorGdoorView runs it; the tests compile this file in and run the same list, so it uses
     /// only 003, 002 and BCL types.
     /// </summary>

@@ -10,8 +10,8 @@ using FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes;
 namespace ConversorGerencialG4
 {
     /// <summary>
-    /// The Gerencial G4 conversion as one ordered list of named steps, in the order of
-    /// shared/reference/gerencial-administrador.md §2.2. ConversorGerencialView runs it; the tests
+    /// The Gerencial G4 conversion as one ordered list of named steps, each after
+    /// the steps it needs. ConversorGerencialView runs it; the tests
     /// compile this file in and run the same list, so it uses only 003, 002 and BCL types.
     /// </summary>
     public static class EtapasGerencial

@@ -7,8 +7,8 @@ using FrameworkConversorG5.Firebird.Small.SelecionarInformacoes;
 namespace ConversorSmall
 {
     /// <summary>
-    /// The Small conversion as one ordered list of named steps, in the order of
-    /// shared/reference/clipp-gdoor-small.md §3.2. ConversorSmallView runs it; the tests compile
+    /// The Small conversion as one ordered list of named steps, each after
+    /// the steps it needs. ConversorSmallView runs it; the tests compile
     /// this file in and run the same list, so it uses only 003, 002 and BCL types.
     /// </summary>
     public static class EtapasSmall

@@ -1,8 +1,8 @@
 namespace FrameworkConversorG5.Enums
 {
     /// <summary>
-    /// Whether the products' tax rules are converted through the mapping the user gives (Sim)
-    /// or the defaults are used (Nao).
+    /// A yes/no option of the DBF and Paradox windows, Sim when its box is checked: for the tax
+    /// rules, Sim uses the default rules and Nao builds them from the mapping the user gives.
     /// </summary>
     public enum FazerConversao
     {

@@ -43,7 +43,7 @@ namespace Testes
                 "5|MARIA DA SILVA|True|F|Cpf 12345678909, Rg 1234567|4 80010000|4132221111, 41999887766|maria@exemplo.com.br",
                 "6|COMERCIO BOM JESUS LTDA|True|J|Cnpj 11444777000161, Ie 0960012345|34 95290000|5432681234|nfe@bomjesus.com.br",
                 "7|JOAO SEM CIDADE|False|F|Cpf 98765432100, Rg Convertido|10 |69322411112|",
-                "8|DISTRIBUIDORA ALFA LTDA|True|J|Cnpj 22333444000155, Ie 244123456119|2 13010000|1937331000, 19981112222|vendas@alfa.com.br",
+                "8|DISTRIBUIDORA ALFA LTDA|True|J|Cnpj 22333444000155, Ie 244123456119|2 13010000|1937331000, 19981112222, 1937331001|vendas@alfa.com.br",
                 "9|BETA INDUSTRIA SA|True|J|Cnpj Convertido, Ie Convertido|4 |4130305050|"
             }, Armazem.Pessoas().Where(p => p.Id > 4).OrderBy(p => p.Id).Select(Descrever));
             Assert.Equal(500m, Armazem.Pessoa(5).Cliente.LimiteCredito);

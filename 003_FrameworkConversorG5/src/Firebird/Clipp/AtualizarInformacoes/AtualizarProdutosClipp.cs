@@ -546,7 +546,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             // same rows.
             _firebird.AtualizarInformacoesProdutos
                 (
-                    "update tb_estoque set tb_estoque.icms = '1' where tb_estoque.id_cti containing('FF')"
+                    "update tb_estoque set tb_estoque.icms = '0' where tb_estoque.id_cti containing('FF')"
                 );
 
             // A NULL cst is not caught by NOT IN, because the comparison is unknown. The last
@@ -589,7 +589,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
 
             _firebird.AtualizarInformacoesProdutos
                 (
-                    "update tb_estoque set tb_estoque.icms = '1' where tb_estoque.id_cti containing('FF')"
+                    "update tb_estoque set tb_estoque.icms = '0' where tb_estoque.id_cti containing('FF')"
                 );
 
             _firebird.AtualizarInformacoesProdutos

@@ -52,16 +52,18 @@ namespace Testes
 
             // Products: subgroup, federal tax, NCM, state tax, price, IAT and IPPT. The item without
             // a product row gets no product and doesn't keep the next one from its price; the ICMS
-            // is the issuer's UF's (RO, 18%), the substitution item's 0 (state rule 5, CST 060).
+            // is the issuer's UF's (RO, 18%), the substitution item's 0 (state rule 5, CST 060); both
+            // take Lucro Real's PIS/COFINS (federal 5 with IPI 10%, 2 without).
             Assert.Equal(new[] { "BEBIDAS", "PADARIA" }, Armazem.Grupos().Single().SubGrupos.OrderBy(s => s.Id).Select(s => s.Descricao));
             Assert.Equal(new[]
             {
-                "AGUA MINERAL 500ML|1|4|1|2|2.50|Truncamento|Proprio",
-                "PAO DE FORMA|2|1|5|5|8.90|Arredondamento|Terceiro"
+                "AGUA MINERAL 500ML|1|5|1|2|2.50|Truncamento|Proprio",
+                "PAO DE FORMA|2|2|5|5|8.90|Arredondamento|Terceiro"
             }, Armazem.Produtos(4).Select(p => string.Join("|", p.Descricao, p.IdSubGrupo, p.IdTributacaoFederal, p.IdNcm,
                 p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual,
                 p.ProdutoEServicoEmpresas.Single().PrecoVenda.ToString("0.00", CultureInfo.InvariantCulture), p.Iat, p.Ippt)).OrderBy(p => p));
             Assert.Equal(2, Armazem.TributacoesFederais().Single(f => f.Id == 4).IdTributacaoIpi);
+            Assert.Equal("IPI 10% - PIS/COFINS LUCRO REAL", Armazem.TributacoesFederais().Single(f => f.Id == 5).Descricao);
             Assert.Equal(10m, Armazem.TributacoesIpi().Single(i => i.Id == 2).TributacaoIpiSaida.PercentualIpi);
             Assert.Equal("ICMS 18%", Armazem.TributacoesEstaduais().Single(e => e.Id == 2).Descricao);
 

@@ -88,6 +88,7 @@ namespace ConversorClipp
                 Etapa("AtualizarProdutosClipp.AtualizaLucroPresumido", () => produtos.AtualizaLucroPresumido());
             Etapa("AtualizarProdutosClipp.AtualizaIpiEntrada", () => produtos.AtualizaIpiEntrada());
             Etapa("AtualizarProdutosClipp.AtualizarIpiSaida", () => produtos.AtualizarIpiSaida());
+            Etapa("AcessoFirebird.InserirDadosTabelas(ClippPisCofins.sql)", () => acessoFirebird.InserirDadosTabelas(scripts + "ClippPisCofins.sql"));
             Etapa("AtualizarProdutosClipp.AtualizarPisEntrada", () => produtos.AtualizarPisEntrada());
             Etapa("AtualizarProdutosClipp.AtualizarPisSaida", () => produtos.AtualizarPisSaida());
             Etapa("AtualizarProdutosClipp.AtualizarCofinsEntrada", () => produtos.AtualizarCofinsEntrada());

@@ -61,6 +61,15 @@ namespace Testes
             Assert.Equal(new[] { "Cpf 111.222.333-96", "Rg 22.333.444-5" }, Documentos(joao));
             Assert.Equal("01310100 1", Endereco(joao));
             Assert.Equal("joao@pereira.com", Email(joao));
+
+            // Simples Nacional: the CSOSN codes find their rows, 102 at the issuer's rate (18%) its
+            // state rule.
+            Conversao.Executar("Gdoor.sql", caminho => EtapasGdoor.Etapas(caminho, "SimplesNacional", "11.222.333/0001-81", "RO"), banco =>
+            {
+                Assert.Equal("18.0000|102|3|10", Convert.ToString(banco.Valor("select icms || '|' || st || '|' || tributacaocsosnid || '|' || estadualid from estoque where codigo = '000001'")));
+                Assert.Equal("0.0000|500|5|9", Convert.ToString(banco.Valor("select icms || '|' || st || '|' || tributacaocsosnid || '|' || estadualid from estoque where codigo = '000002'")));
+                Assert.Equal("0.0000|400|4|8", Convert.ToString(banco.Valor("select icms || '|' || st || '|' || tributacaocsosnid || '|' || estadualid from estoque where codigo = '000003'")));
+            });
         }
 
         [Fact]

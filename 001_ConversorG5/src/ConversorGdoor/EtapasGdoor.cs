@@ -59,6 +59,7 @@ namespace ConversorGdoor
             Etapa("AtualizarProdutoGdoor.AtualizarProdutos", () => produtos.AtualizarProdutos());
             if (simplesNacional)
             {
+                Etapa("AcessoFirebird.InserirDadosTabelas(GdoorSimplesNacional.sql)", () => acessoFirebird.InserirDadosTabelas(Directory.GetCurrentDirectory() + "\\Script\\GdoorSimplesNacional.sql"));
                 Etapa("AtualizarProdutoGdoor.AtualizarCsosn", () => produtos.AtualizarCsosn());
                 Etapa("AtualizarProdutoGdoor.AtualizarEstadualSimplesNacional", () => produtos.AtualizarEstadualSimplesNacional());
             }

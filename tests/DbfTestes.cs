@@ -63,6 +63,7 @@ namespace Testes
             Assert.Equal("123.456.789-09", documento("JOSE DA SILVA", Documento.Cpf));
             Assert.Equal("110.042.490.114", documento("MERCADO BOM LTDA", Documento.Ie));
             Assert.Equal("22.333.444/0001-90", documento("DISTRIBUIDORA NORTE LTDA", Documento.Cnpj));
+            Assert.Equal(2, pessoa("DISTRIBUIDORA NORTE LTDA").TipoCadastro);
 
             // Accents and case don't matter; an unknown city takes the one the user gives
             // (Campinas); a name in two UFs takes the row's UF.

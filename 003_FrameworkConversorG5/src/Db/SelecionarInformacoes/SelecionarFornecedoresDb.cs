@@ -714,7 +714,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
         /// <summary>
         /// Must run after Fornecedores, Fisica and Juridica, because it links their items by Id.
         /// For each person, only one of Fisica or Juridica is found, and the other stays null.
-        /// Registration type is always 1.
+        /// Registration type is always 2.
         /// </summary>
         public void Pessoa()
         {
@@ -727,7 +727,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         Id = objetoPessoa.Id,
                         Ativo = objetoPessoa.Ativo,
                         DataInclusao = objetoPessoa.DataInclusao,
-                        TipoCadastro = 1,
+                        TipoCadastro = 2,
                         Nome = objetoPessoa.Nome,
                         TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,

@@ -700,7 +700,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         Id = objetoPessoa.Id,
                         Ativo = objetoPessoa.Ativo,
                         DataInclusao = objetoPessoa.DataInclusao,
-                        TipoCadastro = 1,
+                        TipoCadastro = 2,
                         Nome = objetoPessoa.Nome,
                         TipoCalculo = objetoPessoa.FisJur == "J" ? TipoCalculo.Contribuinte : TipoCalculo.NaoContribuinte,
                         DiaAcerto = objetoPessoa.DiaAcerto,

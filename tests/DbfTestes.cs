@@ -94,6 +94,7 @@ namespace Testes
             Assert.Equal(subgrupos.Single(s => s.Descricao == "INFORMATICA").Id, notebook.IdSubGrupo);
             Assert.Equal(1, refrigerante.IdNcm);
             Assert.Equal(2, notebook.IdNcm);
+            Assert.Equal(4, produtos.Single(p => p.Descricao == "CARNE BOVINA").IdNcm);
             Assert.Equal(4.5m, refrigerante.ProdutoEServicoEmpresas.Single().PrecoVenda);
         }
 
@@ -182,7 +183,7 @@ namespace Testes
         }
 
         /// <summary>
-        /// The source folder: customers, suppliers, people, carriers, products and groups, two rows each.
+        /// The source folder: customers, suppliers, people, carriers and groups, two rows each, and three products.
         /// One customer names a city G5 does not know, so its address takes the city the user gives.
         /// </summary>
         private static string CriarPasta()
@@ -222,7 +223,8 @@ namespace Testes
             DbfWriter.Escrever(Path.Combine(pasta, "produtos.dbf"), CamposProduto.ToList(), new[]
             {
                 Produto("REFRIGERANTE LATA", "1", "7891234567895", "01", "UN", "22021000", 4.5m, "000", "18"),
-                Produto("NOTEBOOK", "2", "78912345", "02", "CX", "84713012", 2500m, "060", "0")
+                Produto("NOTEBOOK", "2", "78912345", "02", "CX", "84713012", 2500m, "060", "0"),
+                Produto("CARNE BOVINA", "3", "7891234567802", "01", "KG", "02013000", 39.9m, "000", "18")
             });
 
             return pasta;

@@ -53,8 +53,9 @@ namespace ConversorDb
                 return;
             }
 
-            // Several steps change the source database and cannot run twice on it, so the button
-            // stays disabled after one run. Closing and reopening the window allows another run.
+            // The steps only read the source tables, but a second run would save the persons, tax
+            // rules and products into G5 again, so the button stays disabled after one run. Closing
+            // and reopening the window allows another run.
             BtnConverter.IsEnabled = false;
             ExecucaoEtapas.Executar(etapas, LstEtapas, TxtStatus);
         }

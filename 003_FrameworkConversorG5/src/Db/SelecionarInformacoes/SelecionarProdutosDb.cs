@@ -614,7 +614,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     {
                         var origem = linha.Table.Columns[dv[indice]["origem"].ToString()].Ordinal;
                         // Source text must match exactly after trimming, case included.
-                        // "Controlado" maps to ComMedicamento, and any unknown or empty value
+                        // Each text maps to the member of its name, and any unknown or empty value
                         // becomes Normal.
                         if (linha.ItemArray[origem].ToString().Trim() == "Combustivel")
                         {
@@ -662,8 +662,8 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     produtoCompleto.Composicao = null;
                     produtoCompleto.IdMarca = Convert.ToInt32(null);
 
-                    // Only ComMedicamento products get a medicine record. Its Id equals the
-                    // product Id, which is how line 604 finds it.
+                    // Only Controlado products get a medicine record. Its Id equals the
+                    // product Id, which is how the lookup below finds it.
                     if (produtoCompleto.Classificacao == ClassificacaoDosProdutos.Controlado)
                     {
                         var medicamento = new MedicamentoCompletoDto();

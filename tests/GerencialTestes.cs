@@ -15,7 +15,8 @@ namespace Testes
         /// <summary>
         /// The Gerencial G4 window's steps over a small Gerencial database, saved into the G5
         /// stand-in (Regime Normal, Lucro Real, products linked to their suppliers). A second run
-        /// on a fresh copy of the database into a fresh store gives the same result.
+        /// on a fresh copy of the database into a fresh store gives the same result; a third, in
+        /// Simples Nacional, links the products to the state rules of their CSOSN and rate.
         /// </summary>
         [Fact]
         public void BancoGerencialConvertidoPelasEtapasDaJanela()
@@ -65,18 +66,23 @@ namespace Testes
                 Armazem.InformacoesCamposPersonalizados().Select(i => i.IdCampoPersonalizado + " " + i.Informacao + " " + i.IdPai));
 
             Assert.Equal(primeira, Converter());
+
+            // Simples Nacional: products that keep their ICMS rate (CSOSN 0102) get the state rule
+            // of that CSOSN at 18% (10) or 12% (11).
+            Converter("SimplesNacional");
+            Assert.Equal(new[] { 10, 11 }, Armazem.Produtos(4).Where(p => p.Produto != null).Select(p => p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual));
         }
 
         /// <summary>
-        /// Runs the window's steps on a new copy of the database into a fresh store and returns
-        /// what the store then holds. The G5 block (VerificaFirebird, AtualizarNcmUf) needs the G5
+        /// Runs the window's steps (in the regime crt names) on a new copy of the database into a
+        /// fresh store and returns what the store then holds. The G5 block (VerificaFirebird, AtualizarNcmUf) needs the G5
         /// database and the IBPT file and has its own tests in G5Testes, so it is skipped.
         /// </summary>
-        private static string Converter()
+        private static string Converter(string crt = "RegimeNormal")
         {
             // SelecionarCamposPersonalizadosG4 writes its SQL to a fixed folder on drive C:.
             Directory.CreateDirectory(Path.Combine(Directory.GetCurrentDirectory(), "C:", "ZENRIZO"));
-            Conversao.Executar("GerencialG4.sql", caminho => EtapasGerencial.Etapas(caminho, "RegimeNormal", "11.222.333/0001-81", true, true, 0, false, "SP"));
+            Conversao.Executar("GerencialG4.sql", caminho => EtapasGerencial.Etapas(caminho, crt, "11.222.333/0001-81", true, true, 0, false, "SP"));
 
             return string.Join("|", Armazem.Pessoas().Select(p => p.Id + " " + p.Nome + " " + string.Join(",", Documentos(p))))
                 + string.Join("|", Armazem.Produtos(4).Select(p => p.Descricao + " " + p.IdTributacaoFederal))

@@ -11,7 +11,7 @@
 -- TRIBUTACAOESTADUAL (from Sentenças2.sql): the Regime Normal steps compare SITTRIBUTARIA with
 -- ESTOQUE.CST, a 2-character CST (00), while the shared rows hold the 3-character CST (000); the
 -- copy of this pipeline is rewritten to the 2-character form (the CSOSN rows, see
--- AdministradorG4SimplesNacional.sql, keep their 3 characters, as the Regime Normal steps read
+-- G4SimplesNacional.sql, keep their 3 characters, as the Regime Normal steps read
 -- SITTRIBUTARIA into a CHAR(3)). The loaders read ID and DESCRICAO only, so what G5 receives does
 -- not change.
 

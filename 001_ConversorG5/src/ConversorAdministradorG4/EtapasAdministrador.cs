@@ -91,7 +91,7 @@ namespace ConversorAdministradorG4
             if (simplesNacional)
             {
                 Etapa("AtualizarProdutosAdmG4.AtualizaCrtSimplesNacional", () => produtos.AtualizaCrtSimplesNacional());
-                Script("AdministradorG4SimplesNacional.sql");
+                Script("G4SimplesNacional.sql");
                 Etapa("AtualizarProdutosAdmG4.AtualizaEstadualSimplesNacional", () => produtos.AtualizaEstadualSimplesNacional());
                 Etapa("AtualizarProdutosAdmG4.AtualizaCsosn", () => produtos.AtualizaCsosn());
             }

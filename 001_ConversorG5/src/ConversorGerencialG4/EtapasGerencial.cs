@@ -105,6 +105,7 @@ namespace ConversorGerencialG4
             if (simplesNacional)
             {
                 Etapa("AtualizarProdutosG4.AtualizaCrtSimplesNacional", () => produtos.AtualizaCrtSimplesNacional());
+                Etapa("AcessoFirebird.InserirDadosTabelas(G4SimplesNacional.sql)", () => acessoFirebird.InserirDadosTabelas(script + "G4SimplesNacional.sql"));
                 Etapa("AtualizarProdutosG4.AtualizaEstadualSimplesNacional", () => produtos.AtualizaEstadualSimplesNacional());
                 Etapa("AtualizarProdutosG4.AtualizaCsosn", () => produtos.AtualizaCsosn());
             }

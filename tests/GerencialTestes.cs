@@ -44,9 +44,10 @@ namespace Testes
             Assert.Equal(new[] { "Crm 12345" }, Documentos(pessoas[9]));
 
             var produtos = Armazem.Produtos(4);
-            Assert.Equal(new[] { "REFRIGERANTE 2L", "NOTEBOOK 14", "INSTALACAO" }, produtos.Select(p => p.Descricao));
-            // Lucro Real PIS/COFINS with no IPI (2), with IPI 10% (5); ICMS 18% (2), 12% (3); ISS 5% (4).
-            Assert.Equal(new[] { "2 1 1 1 2", "5 2 2 2 3" }, produtos.Take(2).Select(p =>
+            Assert.Equal(new[] { "REFRIGERANTE 2L", "NOTEBOOK 14", "INSTALACAO", "REFRIGERANTE LATA" }, produtos.Select(p => p.Descricao));
+            // Lucro Real PIS/COFINS with no IPI (2), with IPI 10% (5), monophasic 04 / 70 with no
+            // IPI (7); ICMS 18% (2), 12% (3); ISS 5% (4).
+            Assert.Equal(new[] { "2 1 1 1 2", "5 2 2 2 3", "7 1 1 1 2" }, produtos.Where(p => p.Produto != null).Select(p =>
                 p.IdTributacaoFederal + " " + p.IdSubGrupo + " " + p.IdUnidadeMedida + " " + p.IdNcm + " "
                 + p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual));
             Assert.Equal(4, produtos[2].ProdutoEServicoEmpresas.Single().ServicoEmpresa.IdTributacaoMunicipal);
@@ -70,7 +71,7 @@ namespace Testes
             // Simples Nacional: products that keep their ICMS rate (CSOSN 0102) get the state rule
             // of that CSOSN at 18% (10) or 12% (11).
             Converter("SimplesNacional");
-            Assert.Equal(new[] { 10, 11 }, Armazem.Produtos(4).Where(p => p.Produto != null).Select(p => p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual));
+            Assert.Equal(new[] { 10, 11, 10 }, Armazem.Produtos(4).Where(p => p.Produto != null).Select(p => p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual));
         }
 
         /// <summary>

@@ -46,10 +46,11 @@ namespace Testes
             var produtos = Armazem.Produtos(4);
             Assert.Equal(new[] { "REFRIGERANTE 2L", "NOTEBOOK 14", "INSTALACAO", "REFRIGERANTE LATA" }, produtos.Select(p => p.Descricao));
             // Lucro Real PIS/COFINS with no IPI (2), with IPI 10% (5), monophasic 04 / 70 with no
-            // IPI (7); ICMS 18% (2), 12% (3); ISS 5% (4).
-            Assert.Equal(new[] { "2 1 1 1 2", "5 2 2 2 3", "7 1 1 1 2" }, produtos.Where(p => p.Produto != null).Select(p =>
+            // IPI (7); ICMS 18% (2), 12% (3); ISS 5% (4). An EAN-8 code keeps its standard (the
+            // cleaning also labels a product without a code Ean8).
+            Assert.Equal(new[] { "2 1 1 1 2 Ean13", "5 2 2 2 3 Ean8", "7 1 1 1 2 Ean8" }, produtos.Where(p => p.Produto != null).Select(p =>
                 p.IdTributacaoFederal + " " + p.IdSubGrupo + " " + p.IdUnidadeMedida + " " + p.IdNcm + " "
-                + p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual));
+                + p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual + " " + p.Produto.PadraoBarra));
             Assert.Equal(4, produtos[2].ProdutoEServicoEmpresas.Single().ServicoEmpresa.IdTributacaoMunicipal);
             Assert.Equal(new[] { "BEBIDAS", "INFORMATICA" }, Armazem.Grupos().Single().SubGrupos.Select(s => s.Descricao));
             Assert.Equal("8 1 ALFA-REF2L", Armazem.RelacoesProdutoPessoa().Select(r => r.IdPessoa + " " + r.IdProdutoEServico + " " + r.CodigoProdutoFornecedor).Single());

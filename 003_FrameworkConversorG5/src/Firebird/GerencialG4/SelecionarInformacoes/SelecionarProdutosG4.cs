@@ -1405,7 +1405,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else if (rowProduto.ItemArray[2].ToString().Trim() == "Ean8")
                     {
-                        produto.PadraoBarra = ProdutosPadraoBarras.NaoPossui;
+                        produto.PadraoBarra = ProdutosPadraoBarras.Ean8;
                     }
                     else
                     {

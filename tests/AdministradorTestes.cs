@@ -44,6 +44,8 @@ namespace Testes
             }, Armazem.Pessoas().Where(p => p.Id > 4).OrderBy(p => p.Id).Select(Descrever));
             Assert.Equal(500m, Armazem.Pessoa(5).Cliente.LimiteCredito);
             Assert.Equal("BETA", Armazem.Pessoa(6).Juridica.NomeFantasia);
+            // The carrier registered with a CPF is a natural person.
+            Assert.True(Armazem.Pessoa(10).Fisica != null && Armazem.Pessoa(10).Juridica == null);
 
             // Products: the subgroup of their group code, the federal and state taxes their codes
             // link to, the NCM without its leading zero.

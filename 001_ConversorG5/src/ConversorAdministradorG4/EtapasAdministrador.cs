@@ -137,6 +137,7 @@ namespace ConversorAdministradorG4
             Etapa("SelecionarFornecedoresAdmG4.Email", () => fornecedores.Email());
             Etapa("SelecionarFornecedoresAdmG4.SalvarPessoa", () => fornecedores.SalvarPessoa());
 
+            Etapa("SelecionarTransportadoraAdmG4.Fisica", () => transportadoras.Fisica());
             Etapa("SelecionarTransportadoraAdmG4.Juridica", () => transportadoras.Juridica());
             Etapa("SelecionarTransportadoraAdmG4.Pessoa", () => transportadoras.Pessoa());
             Etapa("SelecionarTransportadoraAdmG4.Documento", () => transportadoras.Documento());

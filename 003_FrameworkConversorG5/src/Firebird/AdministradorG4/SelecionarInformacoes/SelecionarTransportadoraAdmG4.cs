@@ -12,14 +12,14 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 {
     /// <summary>
     /// Collects carrier records from the legacy database into in-memory lists, then saves them as
-    /// complete person records. Pessoa links only to entries already in the lists, so Juridica must
-    /// run before Pessoa, and Pessoa before Documento, Endereco, Telefone and Email.
+    /// complete person records. Pessoa links only to entries already in the lists, so Fisica and
+    /// Juridica must run before Pessoa, and Pessoa before Documento, Endereco, Telefone and Email.
     /// </summary>
     public class SelecionarTransportadoraAdmG4
     {
         /// <summary>
-        /// Only _pessoas and _juridicas are filled in this class; the other lists stay empty, so
-        /// Cliente, Fornecedor, Colaborador, Fisica, Emitente and Convenio always resolve to null
+        /// Only _pessoas, _fisicas and _juridicas are filled in this class; the other lists stay
+        /// empty, so Cliente, Fornecedor, Colaborador, Emitente and Convenio always resolve to null
         /// here.
         /// </summary>
         private readonly List<PessoaCompletaDto> _pessoas = new List<PessoaCompletaDto>();
@@ -31,6 +31,33 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
         private readonly List<EmitenteCompletoDto> _emitentes = new List<EmitenteCompletoDto>();
         private readonly List<ConvenioCompletoDto> _convenios = new List<ConvenioCompletoDto>();
         private readonly string _dirAtual = System.IO.Directory.GetCurrentDirectory();
+
+        /// <summary>
+        /// Loads only persons of type 'TRANSPORTADORA' (carriers registered with a CPF), as
+        /// Juridica loads the companies.
+        /// </summary>
+        public void Fisica()
+        {
+            try
+            {
+                DataTable resultado = AcessoFirebird.SelecionarInformacoesPessoas("select fisica.id, fisica.apelido from fisica where fisica.tipo = 'TRANSPORTADORA'");
+
+                foreach (DataRow registro in resultado.Rows)
+                {
+                    var fisica = new FisicaCompletaDto();
+                    fisica.Id = (int)registro.ItemArray[0];
+                    fisica.Apelido = registro.ItemArray[1] != DBNull.Value ? (string)registro.ItemArray[1] : null;
+                    _fisicas.Add(fisica);
+                }
+            }
+            catch (Exception e)
+            {
+                string caminhoLogs = _dirAtual + @"\Logs\";
+                var gerarLogErro = new GerarLogErro();
+                gerarLogErro.ErrorLog(caminhoLogs, e.Message);
+                throw new Exception("Não foi possivel montar o objeto da Pessoa Física.");
+            }
+        }
 
         /// <summary>
         /// Loads only companies of type 'TRANS'. Any failure is logged under the working

@@ -314,8 +314,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
                     doc.Id = (int)row.ItemArray[0];
                     // The type name is compared after trimming, so padded fixed-width values still
-                    // match; any unrecognised type, or a null one, is stored as a municipal
-                    // registration.
+                    // match; any unrecognised type, or a null one, is stored as an Rg.
                     if (row.ItemArray[1].ToString().Trim() == "Cnpj")
                         doc.Tipo = ConversorServicoG5.ServiceReference.Documento.Cnpj;
                     else if (row.ItemArray[1].ToString().Trim() == "Ie")

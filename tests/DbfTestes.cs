@@ -79,17 +79,20 @@ namespace Testes
             Assert.NotNull(pessoa("ANA CLIENTE E FORNECEDORA").Cliente);
             Assert.Equal(new DateTime(2020, 3, 1), pessoa("ANA CLIENTE E FORNECEDORA").Fornecedor.DataUltimaCompra);
 
-            // State rules are numbered from 2 (rule 1 is G5's default) in the order of the mapping.
-            Assert.Equal(new[] { "Normal - 18", "Substituição tributária" }, Armazem.TributacoesEstaduais().Select(t => t.Descricao));
-            Assert.Equal(2, Armazem.TributacoesCst().Count);
+            // State rules are numbered from 2, after G5's rule 1, in the order of the mapping.
+            Assert.Equal(new[] { "Normal - 18", "Substituição tributária" }, Armazem.TributacoesEstaduais().Skip(1).Select(t => t.Descricao));
+            Assert.Equal(2, Armazem.TributacoesCst().Skip(1).Count());
 
             var subgrupos = Armazem.Grupos().Single().SubGrupos;
             var produtos = Armazem.Produtos(4);
             var refrigerante = produtos.Single(p => p.Descricao == "REFRIGERANTE LATA");
             var notebook = produtos.Single(p => p.Descricao == "NOTEBOOK");
 
-            Assert.Equal(2, refrigerante.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual);
-            Assert.Equal(3, notebook.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual);
+            // Each product points at the state rule of its own code and rate.
+            Func<ProdutoEServicoCompletoDto, string> regra = p => Armazem.TributacoesEstaduais()
+                .Single(t => t.Id == p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual).Descricao;
+            Assert.Equal("Normal - 18", regra(refrigerante));
+            Assert.Equal("Substituição tributária", regra(notebook));
             Assert.Equal(subgrupos.Single(s => s.Descricao == "BEBIDAS").Id, refrigerante.IdSubGrupo);
             Assert.Equal(subgrupos.Single(s => s.Descricao == "INFORMATICA").Id, notebook.IdSubGrupo);
             Assert.Equal(1, refrigerante.IdNcm);
@@ -100,7 +103,7 @@ namespace Testes
 
         /// <summary>
         /// Paradox tables can't be read here (JET), but the Paradox window's tax rules come from the
-        /// user's mapping alone: each distinct CST pair gets its own rule.
+        /// user's mapping alone: each distinct CST pair gets its own rule, after G5's rule 1.
         /// </summary>
         [Fact]
         public void ParadoxMontaUmaRegraCstPorPar()
@@ -111,7 +114,7 @@ namespace Testes
             Executar(etapas.Where(e => e.Key == "SelecionarProdutosDb.SelecionarTributacao" || e.Key == "SelecionarProdutosDb.SalvarTributacaoCst"));
 
             Assert.Equal(new[] { "000 - Tributada integralmente", "060 - ICMS cobrado anteriormente por substituição tributária" },
-                Armazem.TributacoesCst().Select(t => t.Descricao));
+                Armazem.TributacoesCst().Skip(1).Select(t => t.Descricao));
         }
 
         /// <summary>

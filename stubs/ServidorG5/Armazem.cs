@@ -52,6 +52,7 @@ namespace ServidorG5
                 _ultimoId = new Dictionary<Type, int>();
                 foreach (var p in semente.Pessoas) GravarNaTabela(TabelaDe(typeof(PessoaCompletaDto)), p);
                 foreach (var u in semente.UnidadesMedida) GravarNaTabela(TabelaDe(typeof(UnidadeMedidaCompletoDto)), u);
+                foreach (var t in semente.Tributacoes) GravarNaTabela(TabelaDe(t.GetType()), t);
             }
         }
 

@@ -2,10 +2,10 @@
 // ServidorG5 console program); it is not the real server.
 //
 // Reads the seed data file (Dados.xml, next to the assembly): the contents an empty G5 answers
-// with before anything is saved. Records that 002 has a DTO for (persons, municipalities, units)
-// are built straight into 002's DTOs; UFs, countries and fiscal codes are kept in the record
-// classes below, because the list DTOs the services answer with carry fewer members than the
-// filters need (a UF's sigla, a code's UFs and kind).
+// with before anything is saved. Records that 002 has a DTO for (persons, municipalities, units,
+// tax rules) are built straight into 002's DTOs; UFs, countries and fiscal codes are kept in the
+// record classes below, because the list DTOs the services answer with carry fewer members than
+// the filters need (a UF's sigla, a code's UFs and kind).
 namespace ServidorG5
 {
     using System;
@@ -56,6 +56,8 @@ namespace ServidorG5
         public List<UnidadeMedidaCompletoDto> UnidadesMedida { get; } = new List<UnidadeMedidaCompletoDto>();
         public List<CodigoFiscalSemente> CodigosFiscais { get; } = new List<CodigoFiscalSemente>();
         public List<PessoaCompletaDto> Pessoas { get; } = new List<PessoaCompletaDto>();
+        /// <summary>Tax rules, each built into the 002 DTO its element names.</summary>
+        public List<object> Tributacoes { get; } = new List<object>();
 
         /// <summary>Attributes or elements of the file that 002's DTOs have no member for (skipped).</summary>
         public List<string> Avisos { get; } = new List<string>();
@@ -87,6 +89,9 @@ namespace ServidorG5
 
             foreach (var e in Filhos(raiz, "UnidadesMedida"))
                 s.UnidadesMedida.Add((UnidadeMedidaCompletoDto)MapeadorXml.Construir(typeof(UnidadeMedidaCompletoDto), e, s.Avisos));
+
+            foreach (var e in Filhos(raiz, "Tributacoes"))
+                s.Tributacoes.Add(MapeadorXml.Construir(typeof(PessoaCompletaDto).Assembly.GetType(typeof(PessoaCompletaDto).Namespace + "." + e.Name.LocalName, true), e, s.Avisos));
 
             foreach (var e in Filhos(raiz, "Pessoas"))
                 s.Pessoas.Add((PessoaCompletaDto)MapeadorXml.Construir(typeof(PessoaCompletaDto), e, s.Avisos));

@@ -52,12 +52,14 @@ namespace Testes
 
             // Products: subgroup, federal tax, NCM, state tax, price, IAT and IPPT. The item without
             // a product row gets no product and doesn't keep the next one from its price; the ICMS
-            // is the issuer's UF's (RO, 18%), the substitution item's 0 (state rule 5, CST 060); both
-            // take Lucro Real's PIS/COFINS (federal 5 with IPI 10%, 2 without).
+            // is the issuer's UF's (RO, 18%), the substitution item's 0 (state rule 5, CST 060); the
+            // taxed ones take Lucro Real's PIS/COFINS (federal 5 with IPI 10%, 2 without), the 04 one
+            // the rule of its code (federal 7).
             Assert.Equal(new[] { "BEBIDAS", "PADARIA" }, Armazem.Grupos().Single().SubGrupos.OrderBy(s => s.Id).Select(s => s.Descricao));
             Assert.Equal(new[]
             {
                 "AGUA MINERAL 500ML|1|5|1|2|2.50|Truncamento|Proprio",
+                "CERVEJA LATA 350ML|1|7|1|2|4.50|Arredondamento|Terceiro",
                 "PAO DE FORMA|2|2|5|5|8.90|Arredondamento|Terceiro"
             }, Armazem.Produtos(4).Select(p => string.Join("|", p.Descricao, p.IdSubGrupo, p.IdTributacaoFederal, p.IdNcm,
                 p.ProdutoEServicoEmpresas.Single().ProdutoEmpresa.IdTributacaoEstadual,

@@ -10,11 +10,12 @@ namespace FrameworkConversorG5.Firebird.Conexao
     public class CopiarDllsUdf
     {
         private readonly string _dirAtual = Directory.GetCurrentDirectory();
+        private bool _servicoParado;
         
         /// <summary>
         /// For each folder an existing library is replaced unless its last-write date is
         /// 31/01/2014, and a missing one is copied in. The service is stopped before each copy so
-        /// the server releases the file.
+        /// the server releases the file, and started again once the copies are done.
         /// </summary>
         public void Copiar()
         {
@@ -168,6 +169,10 @@ namespace FrameworkConversorG5.Firebird.Conexao
                     local.CopyTo(@"C:\Program Files\Firebird\Firebird_2_5\UDF\zenrizo_udf.dll", true);
                 }
             }
+            if (_servicoParado)
+            {
+                IniciarServicoFirebird();
+            }
         }
 
         /// <summary>
@@ -194,6 +199,7 @@ namespace FrameworkConversorG5.Firebird.Conexao
         /// </summary>
         public void PararServicoFirebird()
         {
+            _servicoParado = true;
 
             if (!File.Exists(@"C:\Zenrizo\SuiteG5\Servidor\PararFirebird.bat"))
             {

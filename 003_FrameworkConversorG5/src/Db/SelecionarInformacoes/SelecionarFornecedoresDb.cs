@@ -490,16 +490,19 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                                 objFornecedores.Municipio = System.Convert.ToString(row.ItemArray[valorDb]);
                             }
 
-                            valorDb = row.Table.Columns[dv[d]["origem"].ToString()].Ordinal;
-                            if ((System.Convert.ToString(row.ItemArray[valorDb]) != "") && (System.Convert.ToString(row.ItemArray[valorDb]) != null))
+                            if (d != (-1))
                             {
-                                if (row.ItemArray[valorDb].ToString().Length > 2)
+                                valorDb = row.Table.Columns[dv[d]["origem"].ToString()].Ordinal;
+                                if ((System.Convert.ToString(row.ItemArray[valorDb]) != "") && (System.Convert.ToString(row.ItemArray[valorDb]) != null))
                                 {
-                                    objFornecedores.Uf = System.Convert.ToString(row.ItemArray[valorDb]).Substring(0,2);
-                                }
-                                else
-                                {
-                                    objFornecedores.Uf = System.Convert.ToString(row.ItemArray[valorDb]);
+                                    if (row.ItemArray[valorDb].ToString().Length > 2)
+                                    {
+                                        objFornecedores.Uf = System.Convert.ToString(row.ItemArray[valorDb]).Substring(0,2);
+                                    }
+                                    else
+                                    {
+                                        objFornecedores.Uf = System.Convert.ToString(row.ItemArray[valorDb]);
+                                    }
                                 }
                             }
                         }

@@ -469,18 +469,21 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                                 objetoTransportadora.Municipio = Convert.ToString(row.ItemArray[coluna1]);
                             }
 
-                            nomeColuna = transportadoras[coluna]["origem"].ToString();
-                            coluna1 = row.Table.Columns[nomeColuna].Ordinal;
-                            if (Convert.ToString(row.ItemArray[coluna1]) != "" && Convert.ToString(row.ItemArray[coluna1]) != null)
+                            if (coluna != -1)
                             {
-                                // The UF is cut to 2 characters.
-                                if (row.ItemArray[coluna1].ToString().Length > 2)
+                                nomeColuna = transportadoras[coluna]["origem"].ToString();
+                                coluna1 = row.Table.Columns[nomeColuna].Ordinal;
+                                if (Convert.ToString(row.ItemArray[coluna1]) != "" && Convert.ToString(row.ItemArray[coluna1]) != null)
                                 {
-                                    objetoTransportadora.Uf = Convert.ToString(row.ItemArray[coluna1]).Substring(0, 2);
-                                }
-                                else
-                                {
-                                    objetoTransportadora.Uf = Convert.ToString(row.ItemArray[coluna1]);
+                                    // The UF is cut to 2 characters.
+                                    if (row.ItemArray[coluna1].ToString().Length > 2)
+                                    {
+                                        objetoTransportadora.Uf = Convert.ToString(row.ItemArray[coluna1]).Substring(0, 2);
+                                    }
+                                    else
+                                    {
+                                        objetoTransportadora.Uf = Convert.ToString(row.ItemArray[coluna1]);
+                                    }
                                 }
                             }
                         }

@@ -58,7 +58,7 @@ namespace FrameworkConversorG5.Dbf.AtualizarInformacoes
                 };
 
                 // Finds the person just added; the lookup expects the loaded record to have id 4.
-                var pessoa = _pessoa.FirstOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoa = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
 
                 if (pessoa != null)
                 {

@@ -515,19 +515,22 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                                 objetos.Municipio = Convert.ToString(row.ItemArray[indice]);
                             }
 
-                            indice = row.Table.Columns[dataView[indiceUf]["origem"].ToString()].Ordinal;
-
-                            if (row.ItemArray[indice] != DBNull.Value && Convert.ToString(row.ItemArray[indice]) != "" && Convert.ToString(row.ItemArray[indice]) != null)
+                            if (indiceUf != -1)
                             {
-                                // The state is kept to two characters. For example, "SP " becomes
-                                // "SP".
-                                if (row.ItemArray[indice].ToString().Length > 2)
+                                indice = row.Table.Columns[dataView[indiceUf]["origem"].ToString()].Ordinal;
+
+                                if (row.ItemArray[indice] != DBNull.Value && Convert.ToString(row.ItemArray[indice]) != "" && Convert.ToString(row.ItemArray[indice]) != null)
                                 {
-                                    objetos.Uf = Convert.ToString(row.ItemArray[indice]).Substring(0, 2);
-                                }
-                                else
-                                {
-                                    objetos.Uf = Convert.ToString(row.ItemArray[indice]);
+                                    // The state is kept to two characters. For example, "SP " becomes
+                                    // "SP".
+                                    if (row.ItemArray[indice].ToString().Length > 2)
+                                    {
+                                        objetos.Uf = Convert.ToString(row.ItemArray[indice]).Substring(0, 2);
+                                    }
+                                    else
+                                    {
+                                        objetos.Uf = Convert.ToString(row.ItemArray[indice]);
+                                    }
                                 }
                             }
                         }

@@ -439,9 +439,8 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     if (posDestino != -1)
                     {
                         ordinal = dtrRow.Table.Columns[dv[posDestino]["origem"].ToString()].Ordinal;
-                        // The UF mapping is looked up here without a check. If UF is not mapped,
-                        // posDestino is -1 and dv[-1] throws as soon as the municipality has a
-                        // value.
+                        // The UF mapping is looked up here. If UF is not mapped, posDestino is -1
+                        // and Uf is left unset.
                         posDestino = dv.Find("UF");
                         if (Convert.ToString(dtrRow.ItemArray[ordinal]) != "" && Convert.ToString(dtrRow.ItemArray[ordinal]) != null)
                         {
@@ -453,8 +452,9 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             {
                                 objetoFornecedor.Municipio = Convert.ToString(dtrRow.ItemArray[ordinal]);
                             }
-                            ordinal = dtrRow.Table.Columns[dv[posDestino]["origem"].ToString()].Ordinal;
-                            if (Convert.ToString(dtrRow.ItemArray[ordinal]) != "" && Convert.ToString(dtrRow.ItemArray[ordinal]) != null)
+                            if (posDestino != -1)
+                                ordinal = dtrRow.Table.Columns[dv[posDestino]["origem"].ToString()].Ordinal;
+                            if (posDestino != -1 && Convert.ToString(dtrRow.ItemArray[ordinal]) != "" && Convert.ToString(dtrRow.ItemArray[ordinal]) != null)
                             {
                                 if (dtrRow.ItemArray[ordinal].ToString().Length > 2)
                                 {

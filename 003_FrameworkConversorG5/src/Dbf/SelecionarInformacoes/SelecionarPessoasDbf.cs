@@ -556,16 +556,19 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                                 pessoa.Municipio = Convert.ToString(row.ItemArray[valor]);
                             }
 
-                            valor = row.Table.Columns[dv[indiceUf]["origem"].ToString()].Ordinal;
-                            if (Convert.ToString(row.ItemArray[valor]) != String.Empty && Convert.ToString(row.ItemArray[valor]) != null)
+                            if (indiceUf != -1)
                             {
-                                if (row.ItemArray[valor].ToString().Length > 2)
+                                valor = row.Table.Columns[dv[indiceUf]["origem"].ToString()].Ordinal;
+                                if (Convert.ToString(row.ItemArray[valor]) != String.Empty && Convert.ToString(row.ItemArray[valor]) != null)
                                 {
-                                    pessoa.Uf = Convert.ToString(row.ItemArray[valor]).Substring(0, 2);
-                                }
-                                else
-                                {
-                                    pessoa.Uf = Convert.ToString(row.ItemArray[valor]);
+                                    if (row.ItemArray[valor].ToString().Length > 2)
+                                    {
+                                        pessoa.Uf = Convert.ToString(row.ItemArray[valor]).Substring(0, 2);
+                                    }
+                                    else
+                                    {
+                                        pessoa.Uf = Convert.ToString(row.ItemArray[valor]);
+                                    }
                                 }
                             }
                         }

@@ -494,8 +494,8 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                                 objetoTransportadoras.Municipio = Convert.ToString(linha.ItemArray[coluna]);
                             }
 
-                            coluna = linha.Table.Columns[data[indiceUf]["origem"].ToString()].Ordinal;
-                            if (Convert.ToString(linha.ItemArray[coluna]) != "" &&
+                            coluna = indiceUf != -1 ? linha.Table.Columns[data[indiceUf]["origem"].ToString()].Ordinal : -1;
+                            if (coluna != -1 && Convert.ToString(linha.ItemArray[coluna]) != "" &&
                                 Convert.ToString(linha.ItemArray[coluna]) != null)
                             {
                                 if (linha.ItemArray[coluna].ToString().Length > 2)

@@ -20,10 +20,11 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
             acesso.AtualizarInformacoesPessoas("update emitente set emitente.cidade = (select first (1) cidades.cidade from cidades where cidades.uf = emitente.UF) where emitente.cidade is null or (emitente.cidade = '');");
 
             // Keeps characters 1 to 5 and from 7 onward, dropping the separator in position 6, so
-            // 12345-678 becomes 12345678; the where clause skips empty postal codes.
-            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep = substring(cliente.cep from 1 for 5)||''||substring(cliente.cep from 7 for 9) where cliente.cep <> '';");
-            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep_entrega = substring(cliente.cep_entrega from 1 for 5)||''||substring(cliente.cep_entrega from 7 for 9) where cliente.cep_entrega <> ''; ");
-            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep_cobranca = substring(cliente.cep_cobranca from 1 for 5)||''||substring(cliente.cep_cobranca from 7 for 9) where cliente.cep_cobranca <> '';");
+            // 12345-678 becomes 12345678; the where clause skips empty postal codes and those
+            // whose sixth character is a digit, so codes without a separator are left as they are.
+            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep = substring(cliente.cep from 1 for 5)||''||substring(cliente.cep from 7 for 9) where cliente.cep <> '' and substring(cliente.cep from 6 for 1) not between '0' and '9';");
+            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep_entrega = substring(cliente.cep_entrega from 1 for 5)||''||substring(cliente.cep_entrega from 7 for 9) where cliente.cep_entrega <> '' and substring(cliente.cep_entrega from 6 for 1) not between '0' and '9'; ");
+            acesso.AtualizarInformacoesPessoas("update cliente set cliente.cep_cobranca = substring(cliente.cep_cobranca from 1 for 5)||''||substring(cliente.cep_cobranca from 7 for 9) where cliente.cep_cobranca <> '' and substring(cliente.cep_cobranca from 6 for 1) not between '0' and '9';");
 
             acesso.AtualizarInformacoesPessoas("update CLIENTE set cliente.fisica_juridica = 'Jurídica' where cliente.cnpj <> '';");
             // Runs after the CNPJ rule, so a client with both documents ends up Física; anything

@@ -572,7 +572,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
 
             // Both the 3-digit and 4-digit forms of 101, 102 and 103 are folded into '0102', so
             // these statements give the same result if run again.
-            acessoFirebird.AtualizarInformacoesProdutos(@"update estoque set estoque.csosn = '0102' where csosn in ('101','102','0101','0102', '0103');");
+            acessoFirebird.AtualizarInformacoesProdutos(@"update estoque set estoque.csosn = '0102' where csosn in ('101','102','103','0101','0102', '0103');");
 
             acessoFirebird.AtualizarInformacoesProdutos(@"update estoque set estoque.csosn = '0500' where csosn in ('500','0500');");
 

@@ -370,7 +370,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                         doc.IdUf = Convert.ToInt32(null);
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[10]));
-                    if (p == null) return;
+                    if (p == null) continue;
 
                     // The array is created on first use and each new document goes into the first
                     // empty slot, counted by how many entries are already non-null; with two
@@ -455,7 +455,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     end.IdPais = (int)row.ItemArray[8];
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[9]));
-                    if (p == null) return;
+                    if (p == null) continue;
 
                     // Same slot scheme as documents: first use creates the array and the next
                     // address fills the first empty position.
@@ -510,10 +510,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                         tel.Ramal = null;
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[4]));
-                    if (p == null) return;
+                    if (p == null) continue;
 
                     p.Telefones = p.Telefones ?? new TelefoneCompletoDto[3];
                     var i = p.Telefones.Count(d => d != null);
+                    if (i >= p.Telefones.Length)
+                        p.Telefones = p.Telefones.Concat(new TelefoneCompletoDto[1]).ToArray();
 
                     p.Telefones.SetValue(tel, i);
                 }
@@ -556,10 +558,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     email.Funcao = FuncaoEnderecoEletronico.Comercial;
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[4]));
-                    if (p == null) return;
+                    if (p == null) continue;
 
                     p.EnderecosEletronicos = p.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];
                     var i = p.EnderecosEletronicos.Count(d => d != null);
+                    if (i >= p.EnderecosEletronicos.Length)
+                        p.EnderecosEletronicos = p.EnderecosEletronicos.Concat(new EnderecoEletronicoCompletoDto[1]).ToArray();
 
                     p.EnderecosEletronicos.SetValue(email, i);
                 }

@@ -333,13 +333,13 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                         documento.IdUf = Convert.ToInt32(null);
 
                     // Documents are linked by the owner id in column 10. If no person matches, the
-                    // method returns and skips this row and every row after it, not just this one.
+                    // row is skipped.
                     // Pessoa() must already have filled _pessoas, or every document is dropped
                     // this way.
                     var pessoa =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[10]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The array gets four slots the first time a person receives a document. New
                     // items go into the first free slot, counted as the number of non-null
@@ -423,12 +423,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Pais - Fornecedor";
                     endereco.IdPais = (int) row.ItemArray[8];
 
-                    // Column 9 holds the owner. If no person matches, the return ends the whole
-                    // address loop.
+                    // Column 9 holds the owner. If no person matches, the address row is
+                    // skipped.
                     var pessoa =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[9]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Addresses work like documents, but with three slots. A fourth address for
                     // one person throws and stops the whole run.
@@ -479,12 +479,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     else
                         telefone.Ramal = null;
 
-                    // Column 4 holds the owner. If no person matches, the return ends the whole
-                    // phone loop.
+                    // Column 4 holds the owner. If no person matches, the phone row is
+                    // skipped.
                     var pessoa =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Phones get three slots per person. A fourth phone for one person throws.
                     if (pessoa.Telefones == null)
@@ -526,12 +526,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
                     endereco.Funcao = FuncaoEnderecoEletronico.Principal;
 
-                    // Column 4 is read as the owner id. If no person matches, the loop stops for
-                    // all the remaining e-mail rows.
+                    // Column 4 is read as the owner id. If no person matches, the e-mail row is
+                    // skipped.
                     var pessoa =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Only one e-mail slot is made per person. A second e-mail row for the same
                     // person throws IndexOutOfRange, and that aborts the whole Email() run.

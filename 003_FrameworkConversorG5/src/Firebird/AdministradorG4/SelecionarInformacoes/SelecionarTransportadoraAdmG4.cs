@@ -171,9 +171,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     documento.IdUf = registro.ItemArray[9] != DBNull.Value ? Convert.ToInt32(registro.ItemArray[9]) : Convert.ToInt32(null);
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[10]));
-                    // This returns from the whole method, not just this row, so every document
-                    // after the first unmatched owner is skipped.
-                    if (pessoa == null) return;
+                    // A document whose owner is not loaded is skipped; later rows are still read.
+                    if (pessoa == null) continue;
                     // Each person holds at most four documents. The next free slot is the count of
                     // non-null entries: with two documents present, the third goes to index 2. A
                     // fifth document throws, which fails the whole load.
@@ -215,9 +214,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     endereco.IdPais = (int)registro.ItemArray[8];
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[9]));
-                    // As with documents, the first unmatched owner ends the method for all
-                    // remaining rows.
-                    if (pessoa == null) return;
+                    // As with documents, an address whose owner is not loaded is skipped.
+                    if (pessoa == null) continue;
                     // Each person holds at most three addresses; a fourth throws on SetValue.
                     pessoa.Enderecos = pessoa.Enderecos ?? new EnderecoCompletoDto[3];
                     var indice = pessoa.Enderecos.Count(d => d != null);
@@ -250,7 +248,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
                     // The owner id is read from column 4.
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[4]));
-                    if (pessoa == null) return;
+                    if (pessoa == null) continue;
                     // Each person holds at most three phones; a fourth throws.
                     pessoa.Telefones = pessoa.Telefones ?? new TelefoneCompletoDto[3];
                     var indice = pessoa.Telefones.Count(d => d != null);
@@ -284,7 +282,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     email.Funcao = FuncaoEnderecoEletronico.Comercial;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[4]));
-                    if (pessoa == null) return;
+                    if (pessoa == null) continue;
                     // The array holds a single e-mail, so a second e-mail for the same person
                     // throws.
                     pessoa.EnderecosEletronicos = pessoa.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];

@@ -277,13 +277,13 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                 );
 
             // For every rule whose rate and CST equal a product's values, the product's stock row
-            // is updated. This assumes id_estoque equals id_identificador. When several rules
+            // is updated. The stock row is found through tb_est_identificador. When several rules
             // match, the last one visited wins, and that order is not defined.
             _firebird.AtualizarInformacoesProdutos
                 (
-                    "EXECUTE BLOCK AS DECLARE VARIABLE ID integer; DECLARE VARIABLE PRODUTO integer; BEGIN for select tributacaoipientrada.id, tbest.id_identificador " +
-                    "from tributacaoipientrada, tb_est_produto tbest " +
-                    "where tbest.ipi = tributacaoipientrada.ppercentualipi and tbest.cst_ipi = tributacaoipientrada.st_ipi " +
+                    "EXECUTE BLOCK AS DECLARE VARIABLE ID integer; DECLARE VARIABLE PRODUTO integer; BEGIN for select tributacaoipientrada.id, tbi.id_estoque " +
+                    "from tributacaoipientrada, tb_est_produto tbest, tb_est_identificador tbi " +
+                    "where tbest.id_identificador = tbi.id_identificador and tbest.ipi = tributacaoipientrada.ppercentualipi and tbest.cst_ipi = tributacaoipientrada.st_ipi " +
                     "into ID, PRODUTO " +
 
                     "do update tb_estoque tb set tb.tributacaoipientradaid = :ID where tb.id_estoque = :PRODUTO; end;"
@@ -306,9 +306,9 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             var _firebird = new AcessoFirebird();
             _firebird.AtualizarInformacoesProdutos
                 (
-                    "EXECUTE BLOCK AS DECLARE VARIABLE ID integer; DECLARE VARIABLE PRODUTO integer; BEGIN for select tributacaoipisaida.id, tbest.id_identificador " +
-                    "from tributacaoipisaida, tb_est_produto tbest " +
-                    "where  tbest.ipi = tributacaoipisaida.ppercentualipi and tbest.cst_ipi = tributacaoipisaida.st_ipi " +
+                    "EXECUTE BLOCK AS DECLARE VARIABLE ID integer; DECLARE VARIABLE PRODUTO integer; BEGIN for select tributacaoipisaida.id, tbi.id_estoque " +
+                    "from tributacaoipisaida, tb_est_produto tbest, tb_est_identificador tbi " +
+                    "where tbest.id_identificador = tbi.id_identificador and tbest.ipi = tributacaoipisaida.ppercentualipi and tbest.cst_ipi = tributacaoipisaida.st_ipi " +
                     "into ID, PRODUTO " +
 
                     "do update tb_estoque tb set tb.tributacaoipisaidaid = :ID where tb.id_estoque = :PRODUTO; end;"

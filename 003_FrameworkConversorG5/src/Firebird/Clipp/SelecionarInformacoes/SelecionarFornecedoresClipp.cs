@@ -418,11 +418,10 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoaDto =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[10]));
-                    // The first row whose owner is not among the loaded suppliers returns from the
-                    // whole method, so every later document row is skipped, not just this one.
+                    // A row whose owner is not among the loaded suppliers is skipped.
                     // Owners are matched only against _pessoas, so Pessoa must run before this
-                    // method or every row stops here.
-                    if (pessoaDto == null) return;
+                    // method or every row is skipped.
+                    if (pessoaDto == null) continue;
                     // The array is created with four slots on first use. A supplier with a fifth
                     // document makes SetValue throw, which the catch logs and turns into the
                     // documents failure.
@@ -535,10 +534,9 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoaDto =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[9]));
-                    // The first address whose owner is not among the loaded suppliers ends the
-                    // whole method, and the remaining address rows are never attached. Pessoa must
-                    // have filled _pessoas before this runs.
-                    if (pessoaDto == null) return;
+                    // An address whose owner is not among the loaded suppliers is skipped. Pessoa
+                    // must have filled _pessoas before this runs.
+                    if (pessoaDto == null) continue;
                     // Each supplier has room for three addresses; a fourth makes SetValue throw
                     // and the method fails through the catch.
                     pessoaDto.Enderecos = pessoaDto.Enderecos ?? new ConversorServicoG5.ServiceReference.EnderecoCompletoDto[3];
@@ -603,12 +601,17 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoaDto =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[4]));
-                    // An unmatched owner returns from the method, so every phone row after it is
-                    // dropped as well.
-                    if (pessoaDto == null) return;
-                    // Three phone slots per supplier; a fourth phone for the same owner throws.
+                    // A phone row with an unmatched owner is skipped.
+                    if (pessoaDto == null) continue;
+                    // Three phone slots are allocated first; the array grows when a supplier has more.
                     pessoaDto.Telefones = pessoaDto.Telefones ?? new ConversorServicoG5.ServiceReference.TelefoneCompletoDto[3];
                     var number = pessoaDto.Telefones.Count(d => d != null);
+                    if (number == pessoaDto.Telefones.Length)
+                    {
+                        var telefones = pessoaDto.Telefones;
+                        Array.Resize(ref telefones, number + 1);
+                        pessoaDto.Telefones = telefones;
+                    }
                     pessoaDto.Telefones.SetValue(telefone, number);
                 }
             }
@@ -647,9 +650,8 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoaDto =
                         _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[4]));
-                    // A row whose owner id is not in _pessoas stops the loop and the method,
-                    // leaving later e-mails unattached.
-                    if (pessoaDto == null) return;
+                    // A row whose owner id is not in _pessoas is skipped.
+                    if (pessoaDto == null) continue;
 
                     // Only one e-mail slot is allocated, so a second e-mail for the same supplier
                     // throws and aborts the whole e-mail step.

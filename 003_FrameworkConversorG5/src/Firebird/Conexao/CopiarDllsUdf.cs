@@ -29,8 +29,8 @@ namespace FrameworkConversorG5.Firebird.Conexao
                     string date = f.LastWriteTime.ToString("dd/MM/yyyy");
                     if (date != "31/01/2014")
                     {
-                        // The stop script is started but not waited on, so the copy can still meet
-                        // a locked file and throw.
+                        // The stop script is waited on before the copy, so the server has had the
+                        // chance to release the file.
                         PararServicoFirebird();
                         var local = new FileInfo(_dirAtual + "\\Udf\\zenrizo_udf.dll");
                         local.CopyTo(@"C:\Program Files (x86)\Firebird\Firebird_2_0\UDF\zenrizo_udf.dll", true);
@@ -195,7 +195,8 @@ namespace FrameworkConversorG5.Firebird.Conexao
             p.Start();
         }
         /// <summary>
-        /// Same pattern as IniciarServicoFirebird, but for stopping the Firebird guardian service.
+        /// Same pattern as IniciarServicoFirebird, but for stopping the Firebird guardian service,
+        /// and it waits for the stop script to finish before returning.
         /// </summary>
         public void PararServicoFirebird()
         {
@@ -213,6 +214,7 @@ namespace FrameworkConversorG5.Firebird.Conexao
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             p.StartInfo.Verb = "runas";
             p.Start();
+            p.WaitForExit();
 
         }
 

@@ -48,7 +48,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
 
                 _emitente.Add(emitente);
 
-                pessoa.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                pessoa.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
                 _pessoa.Add(pessoa);
 
                 var documento = new DocumentoCompletoDto
@@ -64,7 +64,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
                     Serie = null,
                     IdUf = Convert.ToInt32(null)
                 };
-                var pessoaEncontrada = _pessoa.FirstOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoaEncontrada = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
 
                 if (pessoaEncontrada == null) return;
                 // A fresh one-slot array is made when none exists; the CNPJ goes into the first

@@ -116,10 +116,10 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
 
             #region Lote farmacia
 
-            // Batches are deleted for products whose controlado is '0' at this point. The step
-            // that marks products with a cod_abc as controlled runs later, so it does not bring
-            // those batches back.
-            acessoFirebird.AtualizarInformacoesProdutos("delete from lote_farmacia l where l.codigo in (select e.codigo from est_adicionais e where e.controlado = '0')");
+            // Batches are deleted for products whose controlado is '0' and that have no cod_abc.
+            // The step that marks products with a cod_abc as controlled runs later, so their
+            // batches are kept here.
+            acessoFirebird.AtualizarInformacoesProdutos("delete from lote_farmacia l where l.codigo in (select e.codigo from est_adicionais e where e.controlado = '0' and (e.cod_abc is null or e.cod_abc = ''))");
             // Missing dates and maximum consumer prices get today's date and 0, so every remaining
             // batch row carries a value in these columns.
             acessoFirebird.AtualizarInformacoesProdutos("update lote_farmacia lf set lf.data_fabricacao = current_date where lf.data_fabricacao is null");

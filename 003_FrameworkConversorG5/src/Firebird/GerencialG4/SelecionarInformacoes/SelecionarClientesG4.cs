@@ -264,9 +264,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Rg.
                     documento.Tipo = item.ItemArray[1].ToString().Trim() == "Cnpj" ? TipoDocumento.Cnpj : (item.ItemArray[1].ToString().Trim() == "Ie") ? TipoDocumento.Ie : (item.ItemArray[1].ToString().Trim() == "Cpf") ? TipoDocumento.Cpf : TipoDocumento.Rg;
                     _campo = "Documento - Cliente";
-                    // The number is cast without a null check, so a null number throws and ends
-                    // the load.
-                    documento.Numero = (string)item.ItemArray[2];
+                    // A null number is stored as null.
+                    documento.Numero = item.ItemArray[2] != DBNull.Value ? (string)item.ItemArray[2] : null;
                     _campo = "Data Expedição - Cliente";
                     documento.DataExpedicao = item.ItemArray[3] != DBNull.Value ? Convert.ToDateTime(item.ItemArray[3]) : default(DateTime?);
                     _campo = "Orgão Emissor - Cliente";
@@ -287,11 +286,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Rows whose owner is not among the loaded persons are skipped without any
                     // log.
                     if (pessoa == null) continue;
-                    // Holds at most four documents per person. Each new one goes into the first
-                    // free slot, counted from the filled ones. A fifth document throws
-                    // IndexOutOfRangeException, and the whole method fails.
+                    // Starts with four slots per person. Each new one goes into the first
+                    // free slot, counted from the filled ones. The array grows when it is full.
                     pessoa.Documentos = pessoa.Documentos ?? new DocumentoCompletoDto[4];
                     var total = pessoa.Documentos.Count(d => d != null);
+                    if (total >= pessoa.Documentos.Length) pessoa.Documentos = pessoa.Documentos.Concat(new DocumentoCompletoDto[1]).ToArray();
                     pessoa.Documentos.SetValue(documento, total);
 
                 }
@@ -333,18 +332,18 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // An unknown type keeps the DTO's default value.
                     endereco.Tipo = (item.ItemArray[6].ToString().Trim() == "Principal") ? TipoEndereco.Principal : (item.ItemArray[6].ToString().Trim() == "Entrega") ? TipoEndereco.Entrega : (item.ItemArray[6].ToString().Trim() == "Cobranca") ? TipoEndereco.Cobranca : endereco.Tipo;
                     _campo = "Cidade - Cliente";
-                    // City and country are int casts with no null check, so a null in either one
-                    // throws.
-                    endereco.IdMunicipio = (int)item.ItemArray[7];
+                    // A null city or country is stored as id 0.
+                    endereco.IdMunicipio = item.ItemArray[7] != DBNull.Value ? Convert.ToInt32(item.ItemArray[7]) : 0;
                     _campo = "Pais - Cliente";
-                    endereco.IdPais = (int)item.ItemArray[8];
+                    endereco.IdPais = item.ItemArray[8] != DBNull.Value ? Convert.ToInt32(item.ItemArray[8]) : 0;
 
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(item.ItemArray[9]));
                     if (pessoa == null) continue;
-                    // Holds at most three addresses per person. A fourth one makes SetValue throw.
+                    // Starts with three slots per person. The array grows when it is full.
                     pessoa.Enderecos = pessoa.Enderecos ?? new EnderecoCompletoDto[3];
                     var total = pessoa.Enderecos.Count(e => e != null);
+                    if (total >= pessoa.Enderecos.Length) pessoa.Enderecos = pessoa.Enderecos.Concat(new EnderecoCompletoDto[1]).ToArray();
                     pessoa.Enderecos.SetValue(endereco, total);
                 }
             }
@@ -383,9 +382,10 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(item.ItemArray[5]));
                     if (pessoa == null) continue;
 
-                    // Holds at most three phones per person. A fourth one makes SetValue throw.
+                    // Starts with three slots per person. The array grows when it is full.
                     pessoa.Telefones = pessoa.Telefones ?? new TelefoneCompletoDto[3];
                     var total = pessoa.Telefones.Count(t => t != null);
+                    if (total >= pessoa.Telefones.Length) pessoa.Telefones = pessoa.Telefones.Concat(new TelefoneCompletoDto[1]).ToArray();
                     pessoa.Telefones.SetValue(telefone, total);
                 }
             }
@@ -424,10 +424,10 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     if (pessoa == null)
                         continue;
 
-                    // Holds a single slot, so a second e-mail for the same person makes SetValue
-                    // throw.
+                    // Starts with a single slot. The array grows when it is full.
                     pessoa.EnderecosEletronicos = pessoa.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];
                     var total = pessoa.EnderecosEletronicos.Count(e => e != null);
+                    if (total >= pessoa.EnderecosEletronicos.Length) pessoa.EnderecosEletronicos = pessoa.EnderecosEletronicos.Concat(new EnderecoEletronicoCompletoDto[1]).ToArray();
                     pessoa.EnderecosEletronicos.SetValue(email, total);
 
                 }

@@ -139,9 +139,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "UF - Farmaceutico"; if (dr.ItemArray[9] != DBNull.Value) { documento.IdUf = Convert.ToInt32(dr.ItemArray[9]); } else { documento.IdUf = Convert.ToInt32(null); }
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[10]));
-                    // This returns from the whole method, not just the row. Every document after
-                    // the first unmatched owner is skipped.
-                    if (pessoa == null) return;
+                    // A document whose owner is unknown is skipped.
+                    if (pessoa == null) continue;
                     // Room for at most 4 documents per person. A fifth one makes SetValue throw
                     // out of range.
                     pessoa.Documentos = pessoa.Documentos ?? new DocumentoCompletoDto[4];
@@ -185,9 +184,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Pais - Farmaceutico"; endereco.IdPais = (int)dr.ItemArray[8];
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[9]));
-                    // As with documents, this ends the method at the first address whose owner is
-                    // unknown.
-                    if (pessoa == null) return;
+                    // As with documents, an address whose owner is unknown is skipped.
+                    if (pessoa == null) continue;
                     // Holds at most 3 addresses per person. A fourth one throws.
                     pessoa.Enderecos = pessoa.Enderecos ?? new EnderecoCompletoDto[3];
 

@@ -281,12 +281,13 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // _pessoas, so Pessoa must run before them. The last column of the row is
                     // taken as the owning person's id.
                     var documentoPessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(documentoRow.ItemArray[10]));
-                    if (documentoPessoa == null) return;
+                    if (documentoPessoa == null) continue;
                     // A person's document array is created on first use with four slots. Each new
                     // document goes into the first slot after the filled ones, so slots fill in
                     // read order.
                     documentoPessoa.Documentos = documentoPessoa.Documentos ?? new DocumentoCompletoDto[4];
                     var pos = documentoPessoa.Documentos.Count(d => d != null);
+                    if (pos >= documentoPessoa.Documentos.Length) documentoPessoa.Documentos = documentoPessoa.Documentos.Concat(new DocumentoCompletoDto[1]).ToArray();
                     documentoPessoa.Documentos.SetValue(documentos, pos);
                 }
             }
@@ -357,11 +358,12 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     enderecoInfo.IdPais = (int)enderecoRow.ItemArray[8];
 
                     var enderecoPessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(enderecoRow.ItemArray[9]));
-                    if (enderecoPessoa == null) return;
+                    if (enderecoPessoa == null) continue;
                     // A person's address array is created with three slots and filled in read
                     // order, like the document array.
                     enderecoPessoa.Enderecos = enderecoPessoa.Enderecos ?? new EnderecoCompletoDto[3];
                     var pos = enderecoPessoa.Enderecos.Count(d => d != null);
+                    if (pos >= enderecoPessoa.Enderecos.Length) enderecoPessoa.Enderecos = enderecoPessoa.Enderecos.Concat(new EnderecoCompletoDto[1]).ToArray();
                     enderecoPessoa.Enderecos.SetValue(enderecoInfo, pos);
                 }
             }
@@ -409,7 +411,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                                                : null;
 
                     var telefonePessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(telefoneRow.ItemArray[5]));
-                    if (telefonePessoa == null) return;
+                    if (telefonePessoa == null) continue;
                     // A person's phone array is created with three slots and filled in read order.
                     telefonePessoa.Telefones = telefonePessoa.Telefones ?? new TelefoneCompletoDto[3];
                     var pos = telefonePessoa.Telefones.Count(d => d != null);
@@ -452,10 +454,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     emailInfo.Funcao = FuncaoEnderecoEletronico.Principal;
 
                     var emailPessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(emailRow.ItemArray[4]));
-                    if (emailPessoa == null) return;
+                    if (emailPessoa == null) continue;
                     // A person's electronic-address array is created with a single slot.
                     emailPessoa.EnderecosEletronicos = emailPessoa.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];
                     var pos = emailPessoa.EnderecosEletronicos.Count(d => d != null);
+                    if (pos >= emailPessoa.EnderecosEletronicos.Length) emailPessoa.EnderecosEletronicos = emailPessoa.EnderecosEletronicos.Concat(new EnderecoEletronicoCompletoDto[1]).ToArray();
                     emailPessoa.EnderecosEletronicos.SetValue(emailInfo, pos);
                 }
             }

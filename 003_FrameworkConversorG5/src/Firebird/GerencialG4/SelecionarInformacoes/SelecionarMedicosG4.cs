@@ -352,7 +352,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[10]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The array is created on the first document. It has four fixed slots.
                     pessoa.Documentos = pessoa.Documentos ?? new DocumentoCompletoDto[4];
@@ -468,7 +468,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[9]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The array is created on the first address. It has three fixed slots, filled
                     // from the front like the documents array.

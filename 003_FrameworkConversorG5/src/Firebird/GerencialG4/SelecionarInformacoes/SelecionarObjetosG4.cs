@@ -49,11 +49,11 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                     objetoVeiculo.Marca = (string)row.ItemArray[2];
 
-                    // A direct cast, so a null renavam or manufacturing year throws and aborts the
-                    // load.
-                    objetoVeiculo.Renavam = (string)row.ItemArray[3];
+                    // A null renavam or manufacturing year leaves the field at its default value.
+                    objetoVeiculo.Renavam = row.ItemArray[3] as string;
 
-                    objetoVeiculo.AnoFabricacao = (int)row.ItemArray[4];
+                    if (row.ItemArray[4] != DBNull.Value)
+                        objetoVeiculo.AnoFabricacao = (int)row.ItemArray[4];
 
                     _objetoVeiculo.Add(objetoVeiculo);
                 }

@@ -335,7 +335,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Pessoa(), because documents are matched only against _pessoas.
                     var pessoaSistema = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[10]));
 
-                    if (pessoaSistema == null) return;
+                    if (pessoaSistema == null) continue;
                     // The array is created on first use with room for four documents. The next
                     // free slot is the number of non-null entries, so documents fill positions 0,
                     // 1, 2, 3 in order.
@@ -432,7 +432,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // loaded by Pessoa().
                     var pessoaSistema = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[9]));
 
-                    if (pessoaSistema == null) return;
+                    if (pessoaSistema == null) continue;
                     // The array is created on first use with room for three addresses, filled in
                     // order at the first free index.
                     pessoaSistema.Enderecos = pessoaSistema.Enderecos ?? new EnderecoCompletoDto[3];
@@ -494,7 +494,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Column 5 holds the owning person's id. Column 4 is not read.
                     var pessoaSistema = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[5]));
 
-                    if (pessoaSistema == null) return;
+                    if (pessoaSistema == null) continue;
                     // The array is created on first use with room for three phones, filled in
                     // order at the first free index.
                     pessoaSistema.Telefones = pessoaSistema.Telefones ?? new TelefoneCompletoDto[3];
@@ -537,7 +537,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Column 4 holds the owning person's id. Column 3 is not read.
                     var pessoaSistema = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
 
-                    if (pessoaSistema == null) return;
+                    if (pessoaSistema == null) continue;
                     // The array is created on first use with room for a single e-mail.
                     pessoaSistema.EnderecosEletronicos = pessoaSistema.EnderecosEletronicos ?? new EnderecoEletronicoCompletoDto[1];
                     var tamanhoArrayEmails = pessoaSistema.EnderecosEletronicos.Count(t => t != null);

@@ -293,8 +293,8 @@ namespace FrameworkConversorG5.Procedimentos
 
                 foreach (var property in properties)
                 {
-                    // skips read-only properties
-                    if (!property.CanWrite)
+                    // skips read-only and indexed properties
+                    if (!property.CanWrite || property.GetIndexParameters().Length > 0)
                         continue;
                     
                     // The names are matched exactly and case-sensitively against the property

@@ -363,7 +363,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[10]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The array is created lazily on the first document for a person. Each new
                     // document goes into the first free slot, found by counting the non-null
@@ -446,7 +446,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[9]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // Addresses fill the array in order, with the slot index equal to the count of
                     // entries already set.
@@ -501,7 +501,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     // The owner id for phones is at column index 4 of the telefone table.
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     pessoa.Telefones = pessoa.Telefones ?? new TelefoneCompletoDto[3];
                     int posicao = pessoa.Telefones.Count(d => d != null);
@@ -545,7 +545,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[4]));
                     if (pessoa == null)
-                        return;
+                        continue;
 
                     // The e-mail array is created lazily on first use, and the next free slot is
                     // the count of non-null entries.

@@ -11,7 +11,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
             var acesso = new Conexao.AcessoFirebird();
 
             // Drops the character at position 6, so 12345-678 becomes 12345678.
-            acesso.AtualizarInformacoesPessoas("update fornecedor set fornecedor.cep = substring(fornecedor.cep from 1 for 5)||''|| substring(fornecedor.cep from 7 for 9) where fornecedor.cep <> '';");
+            acesso.AtualizarInformacoesPessoas("update fornecedor set fornecedor.cep = substring(fornecedor.cep from 1 for 5)||''|| substring(fornecedor.cep from 7 for 9) where fornecedor.cep <> '' and substring(fornecedor.cep from 6 for 1) not between '0' and '9';");
 
             acesso.AtualizarInformacoesPessoas("update fornecedor set fornecedor.pais = 'BRASIL' where fornecedor.pais is null or fornecedor.pais = '';");
             acesso.AtualizarInformacoesPessoas("update fornecedor set fornecedor.pais = upper(fornecedor.pais);");

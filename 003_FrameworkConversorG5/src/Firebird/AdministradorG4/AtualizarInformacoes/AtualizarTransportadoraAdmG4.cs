@@ -14,7 +14,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
             AcessoFirebird acesso = new AcessoFirebird();
 
             //ajustar Cep da Transportadora
-            acesso.AtualizarInformacoesPessoas("update transporte set transporte.cep = substring(transporte.cep from 1 for 5)||''||substring(transporte.cep from 7 for 9) where transporte.cep <> '';");
+            acesso.AtualizarInformacoesPessoas("update transporte set transporte.cep = substring(transporte.cep from 1 for 5)||''||substring(transporte.cep from 7 for 9) where transporte.cep <> '' and substring(transporte.cep from 6 for 1) not between '0' and '9';");
             //Ajustar tipo do CPF
             acesso.AtualizarInformacoesPessoas("update transporte set transporte.fis_jur = 'F' where transporte.cpf <> '';");
             //ajustar tipo do CNPJ

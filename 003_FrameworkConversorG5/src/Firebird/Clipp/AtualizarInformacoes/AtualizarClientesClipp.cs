@@ -47,7 +47,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.fis_jur = 'J' where tb_cliente.cpf is null or (tb_cliente.cpf = '')");
             // Keeps characters 1–5 and then characters from position 7 onward, dropping position
             // 6. For example, '12345-678' becomes '12345678'.
-            atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.end_cep = substring(tb_cliente.end_cep from 1 for 5)||''||substring(tb_cliente.end_cep from 7 for 9) where tb_cliente.end_cep <> ''");
+            atualizarInfoCliente.AtualizarInformacoesPessoas("update tb_cliente set tb_cliente.end_cep = substring(tb_cliente.end_cep from 1 for 5)||''||substring(tb_cliente.end_cep from 7 for 9) where tb_cliente.end_cep <> '' and substring(tb_cliente.end_cep from 6 for 1) not between '0' and '9'");
 
             // Customers with no city take the issuer's city and state. Both steps need the
             // emitente columns filled first, so AtualizarInformacoesEmitente must run before this.

@@ -46,7 +46,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
             // Keeps characters 1–5 and 7 onward. For example, "12345-678" becomes "12345678". Rows
             // with an empty CEP are left alone.
             acessoFirebird.AtualizarInformacoesPessoas(
-                "update tb_fornecedor set tb_fornecedor.end_cep = substring(tb_fornecedor.end_cep from 1 for 5)||''||substring(tb_fornecedor.end_cep from 7 for 9) where tb_fornecedor.end_cep <> ''");
+                "update tb_fornecedor set tb_fornecedor.end_cep = substring(tb_fornecedor.end_cep from 1 for 5)||''||substring(tb_fornecedor.end_cep from 7 for 9) where tb_fornecedor.end_cep <> '' and substring(tb_fornecedor.end_cep from 6 for 1) not between '0' and '9'");
 
             // Any city name not found in tb_cidade_sis is replaced with the issuing company's
             // city.

@@ -365,7 +365,7 @@ where cli.codigo <> '000000' and char_length(cli.cnpj_cnpf) > '14' and cli.ie_rg
                 // municipios and municipio, so such suppliers get no address at all. The CEP keeps
                 // characters 1-5 and 7 onward, so a formatted "12345-678" becomes "12345678".
                 var table = Conexao.AcessoFirebird.SelecionarInformacoesPessoas(@"SELECT cast(cli.codigo as integer) as id, 
-substring(cli.cep from 1 for 5) || substring(cli.cep from 7 for 8) as cep, 
+case when substring(cli.cep from 6 for 1) between '0' and '9' then cli.cep else substring(cli.cep from 1 for 5) || substring(cli.cep from 7 for 8) end as cep, 
 case when cli.endereco is null or(cli.endereco = '') then 'Não informado' else cli.endereco end as endereco,
 's/n' as numero, 
 null as complemento,

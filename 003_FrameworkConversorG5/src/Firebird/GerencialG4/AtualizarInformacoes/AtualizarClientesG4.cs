@@ -22,7 +22,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
             acessoFirebird.AtualizarInformacoesPessoas(@"update emitente set emitente.cidade = (select first (1) cidades.cidade from cidades where cidades.uf = emitente.UF) where emitente.cidade is null or (emitente.cidade = '');");
             // Joins characters 1-5 and 7 onward of the CEP, dropping the sixth character, for
             // example "12345-678" becomes "12345678".
-            acessoFirebird.AtualizarInformacoesPessoas(@"update cli_enderecos set cli_enderecos.cepcerto = substring(cli_enderecos.cep from 1 for 5)||''||substring(cli_enderecos.cep from 7 for 9) where cli_enderecos.cep <> '';");
+            acessoFirebird.AtualizarInformacoesPessoas(@"update cli_enderecos set cli_enderecos.cepcerto = case when substring(cli_enderecos.cep from 6 for 1) between '0' and '9' then cli_enderecos.cep else substring(cli_enderecos.cep from 1 for 5)||''||substring(cli_enderecos.cep from 7 for 9) end where cli_enderecos.cep <> '';");
             acessoFirebird.AtualizarInformacoesPessoas(@"update clientes set clientes.fis_jur = upper(clientes.fis_jur)");
             // CPF is applied after CNPJ, so a client with both documents ends up as 'F'.
             acessoFirebird.AtualizarInformacoesPessoas(@"update CLIENTES set clientes.FIS_JUR = 'J' where clientes.CNPJ <> '';");

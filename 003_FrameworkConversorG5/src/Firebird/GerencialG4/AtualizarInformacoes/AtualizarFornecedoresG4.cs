@@ -15,7 +15,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
             acessoFirebird.AtualizarInformacoesPessoas(@"EXECUTE BLOCK AS DECLARE VARIABLE CODIGO integer; DECLARE VARIABLE OBSERVACAO varchar(500); BEGIN for select fornecedores.codigo, substring(fornecedores.observacoes from 1 for 500) from fornecedores into CODIGO, OBSERVACAO do update fornecedores set fornecedores.observacaocerto = :OBSERVACAO where fornecedores.codigo = :CODIGO; END;");
             // Joins characters 1-5 and 7 onward of the CEP, for example "12345-678" becomes
             // "12345678".
-            acessoFirebird.AtualizarInformacoesPessoas(@"update for_enderecos set for_enderecos.cepcerto = substring(for_enderecos.cep from 1 for 5)||''||substring(for_enderecos.cep from 7 for 9) where for_enderecos.cep <> '';");
+            acessoFirebird.AtualizarInformacoesPessoas(@"update for_enderecos set for_enderecos.cepcerto = case when substring(for_enderecos.cep from 6 for 1) between '0' and '9' then for_enderecos.cep else substring(for_enderecos.cep from 1 for 5)||''||substring(for_enderecos.cep from 7 for 9) end where for_enderecos.cep <> '';");
             acessoFirebird.AtualizarInformacoesPessoas(@"update for_enderecos set for_enderecos.pais = 'BRASIL' where for_enderecos.pais is null or for_enderecos.pais = '';");
             acessoFirebird.AtualizarInformacoesPessoas(@"update for_enderecos set for_enderecos.pais = upper(for_enderecos.pais);");
             acessoFirebird.AtualizarInformacoesPessoas(@"update for_enderecos forn set forn.cidade = trim(upper(cidade))");

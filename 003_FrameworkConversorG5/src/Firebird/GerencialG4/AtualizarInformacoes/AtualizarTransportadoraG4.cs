@@ -14,7 +14,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
             acesso.AtualizarInformacoesPessoas("EXECUTE BLOCK AS DECLARE VARIABLE CODIGO integer; DECLARE VARIABLE OBSERVACAO varchar(500); BEGIN for select transportadora.codigo, substring(transportadora.obs from 1 for 500) from transportadora into CODIGO, OBSERVACAO do update transportadora set transportadora.observacaocerto = :OBSERVACAO where transportadora.codigo = :CODIGO; END;"); //converter o campo BLOB
             // Drops the character at position 6, e.g. '12345-678' becomes '12345678'; empty postal
             // codes are left unset.
-            acesso.AtualizarInformacoesPessoas("update transportadora set transportadora.cepcerto = substring(transportadora.cep from 1 for 5)||''||substring(transportadora.cep from 7 for 9) where transportadora.cep <> '';"); // atualiza o cep
+            acesso.AtualizarInformacoesPessoas("update transportadora set transportadora.cepcerto = case when substring(transportadora.cep from 6 for 1) between '0' and '9' then transportadora.cep else substring(transportadora.cep from 1 for 5)||''||substring(transportadora.cep from 7 for 9) end where transportadora.cep <> '';"); // atualiza o cep
             acesso.AtualizarInformacoesPessoas("update transportadora set transportadora.FIS_JUR = 'F' where transportadora.CPF <> '';"); //atualiza pessoa fisica pelo cpf
             // Runs after the CPF step, so a row with both CPF and CNPJ ends as 'J'.
             acesso.AtualizarInformacoesPessoas("update transportadora set transportadora.FIS_JUR = 'J' where transportadora.CNPJ <> '';"); //atualiza pessoa juridica pelo cnpj

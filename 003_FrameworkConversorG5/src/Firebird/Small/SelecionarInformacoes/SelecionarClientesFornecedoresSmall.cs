@@ -388,7 +388,7 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                 // street becomes 'Não informado', empty comple becomes the neighbourhood 's/n', and
                 // the country id is always 1.
                 var retorno = AcessoFirebird.SelecionarInformacoesPessoas(
-                    @"SELECT cast(cli.registro as integer) as id, substring(cli.cep from 1 for 5)||substring(cli.cep from 7 for 9) as cep, case when cli.endere is null or (cli.endere = '') then 'Não informado' else cli.endere end as endereco, 's/n' as numero, null as complemento, case when cli.comple is null or (cli.comple = '')  then 's/n' else cli.comple end as bairro, 'Principal' as tipo, mun.id as municipioid, '1' as paisid from clifor cli inner join municipios muns on(upper(muns.nome) = upper(cli.cidade) and muns.uf = cli.estado) inner join municipio mun on(mun.codigoibge = cast(muns.codigo as integer)) order by 1");
+                    @"SELECT cast(cli.registro as integer) as id, case when substring(cli.cep from 6 for 1) between '0' and '9' then cli.cep else substring(cli.cep from 1 for 5)||substring(cli.cep from 7 for 9) end as cep, case when cli.endere is null or (cli.endere = '') then 'Não informado' else cli.endere end as endereco, 's/n' as numero, null as complemento, case when cli.comple is null or (cli.comple = '')  then 's/n' else cli.comple end as bairro, 'Principal' as tipo, mun.id as municipioid, '1' as paisid from clifor cli inner join municipios muns on(upper(muns.nome) = upper(cli.cidade) and muns.uf = cli.estado) inner join municipio mun on(mun.codigoibge = cast(muns.codigo as integer)) order by 1");
 
                 foreach (DataRow dr in retorno.Rows)
                 {

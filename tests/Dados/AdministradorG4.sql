@@ -21,9 +21,10 @@ CREATE TABLE CLIENTE (CODIGO VARCHAR(5) NOT NULL, NOME VARCHAR(60), FANTASIA VAR
 INSERT INTO CLIENTE VALUES ('00001', 'MARIA DA SILVA', 'MARIA', NULL, '123.456.789-09', '', '12345678', '',
   'RUA DAS FLORES', '10', 'CASA', 'CENTRO', 'CAMPINAS', 'SP', '13010-000', '', '', '', '1933330001',
   '19999990001', 'maria@exemplo.com', '2020-01-15', '1980-05-01', 500, '2023-01-10', 'CLIENTE ANTIGA');
--- A city the list lacks: the client takes the city of the company.
+-- A city the list lacks: the client takes the city of the company. Its postal code has no
+-- separator and stays as it is.
 INSERT INTO CLIENTE VALUES ('00002', 'COMERCIO BETA LTDA', 'BETA', NULL, '', '11.222.333/0001-81', '',
-  '123456789', '', NULL, NULL, 'BAIRRO NOVO', 'CIDADE INEXISTENTE', 'PR', '80000-000', 'Brazil', '', '',
+  '123456789', '', NULL, NULL, 'BAIRRO NOVO', 'CIDADE INEXISTENTE', 'PR', '80000000', 'Brazil', '', '',
   '4133330002', '', 'beta@exemplo.com', '2021-03-01', NULL, NULL, NULL, NULL);
 
 CREATE TABLE FORNECEDOR (CODIGO VARCHAR(5) NOT NULL, RAZAO_SOCIAL VARCHAR(60), FANTASIA VARCHAR(60),

@@ -73,10 +73,11 @@ insert into TB_ESTOQUE values (1, 'A', 'T18', '01', '01', 1.65, 7.6, 'AGUA MINER
 insert into TB_ESTOQUE values (2, 'A', 'T18', '01', '01', 1.65, 7.6, 'ITEM SEM PRODUTO', '2023-01-10', null, 1, 0, 'UN', null, 9.99, 5.00);
 insert into TB_ESTOQUE values (3, 'A', 'FF', '01', '01', 1.65, 7.6, 'PAO DE FORMA', '2023-02-15', 'FORNO PROPRIO', 2, 0, 'KG', null, 8.90, 4.20);
 insert into TB_ESTOQUE values (4, 'A', 'T18', '04', '04', 0, 0, 'CERVEJA LATA 350ML', '2023-03-01', null, 1, 0, 'UN', null, 4.50, 2.10);
-insert into TB_EST_IDENTIFICADOR values (1, 1);
+-- The water's product row has an identifier of its own, not its stock id.
+insert into TB_EST_IDENTIFICADOR values (11, 1);
 insert into TB_EST_IDENTIFICADOR values (3, 3);
 insert into TB_EST_IDENTIFICADOR values (4, 4);
-insert into TB_EST_PRODUTO values (1, 120, 10, '102', '000', '22021000', '7891234567895', 10, '50', 'T', 'P');
+insert into TB_EST_PRODUTO values (11, 120, 10, '102', '000', '22021000', '7891234567895', 10, '50', 'T', 'P');
 insert into TB_EST_PRODUTO values (3, 15.5, 2, '500', '060', '19059090', null, null, null, 'A', 'T');
 insert into TB_EST_PRODUTO values (4, 48, 12, '102', '000', '22021000', null, null, null, 'A', 'T');
 

@@ -46,7 +46,7 @@ namespace FrameworkConversorG5.Db.AtualizarInformacoes
                 }
 
                 _emitente.Add(ePesoa);
-                pessoa.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                pessoa.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
 
                 _pessoa.Add(pessoa);
 
@@ -66,7 +66,7 @@ namespace FrameworkConversorG5.Db.AtualizarInformacoes
 
                 // Looks for the person with Id 4 in the pending list; if none matches, the method
                 // ends without adding the document.
-                var p = _pessoa.FirstOrDefault(pess => pess.Id == Convert.ToInt32(4));
+                var p = _pessoa.LastOrDefault(pess => pess.Id == Convert.ToInt32(4));
                 if (p == null) return;
                 if (p.Documentos == null)
                     p.Documentos = new DocumentoCompletoDto[1];

@@ -40,7 +40,7 @@ namespace FrameworkConversorG5.Dbf.AtualizarInformacoes
                 };
 
                 _emitente.Add(emitenteCompletoDto);
-                pessoaCompletaDto.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                pessoaCompletaDto.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
 
                 _pessoa.Add(pessoaCompletaDto);
                 var documentoCompletoDto = new DocumentoCompletoDto

@@ -48,7 +48,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
                 }
                 _emitente.Add(emitente);
 
-                pessoa.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                pessoa.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
 
                 _pessoa.Add(pessoa);
 
@@ -70,7 +70,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
                     IdUf = Convert.ToInt32(null)
                 };
 
-                var pessoaEmitente = _pessoa.FirstOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoaEmitente = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
                 if (pessoaEmitente == null) return;
                 // With documents cleared above, the array is always new with one slot, so the CNPJ
                 // goes in position 0; a second call on the same person would have no free slot.

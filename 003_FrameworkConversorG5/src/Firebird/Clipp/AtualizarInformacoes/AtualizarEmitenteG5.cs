@@ -52,7 +52,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                 // The list is never cleared, so each call adds another emitente and another
                 // person.
                 _emitente.Add(emitente);
-                pessoa.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                pessoa.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
 
                 _pessoa.Add(pessoa);
 
@@ -69,9 +69,9 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                 doc.Serie = null;
                 doc.IdUf = Convert.ToInt32(null);
 
-                // Searches the accumulated list, so on a repeated call it finds the first person 4
-                // added, not the one just fetched.
-                var ld = _pessoa.FirstOrDefault(p => p.Id == Convert.ToInt32(4));
+                // Searches the accumulated list from its end, so a repeated call finds the person 4
+                // just fetched.
+                var ld = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
 
                 if (ld == null)
                     return;

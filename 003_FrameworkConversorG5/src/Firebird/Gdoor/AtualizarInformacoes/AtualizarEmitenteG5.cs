@@ -41,9 +41,8 @@ namespace FrameworkConversorG5.Firebird.Gdoor.AtualizarInformacoes
                     empresa.CodigoDoRegimeTributario = CodigoDoRegimeTributario.RegimeNormal;
                 }
                 _emitente.Add(empresa);
-                // _emitente grows on every call, so once one company with Id 1 exists, later calls
-                // still get that first entry.
-                emitente.Emitente = _emitente.FirstOrDefault(e => e.Id == 1);
+                // _emitente grows on every call, so each call takes the company it just added.
+                emitente.Emitente = _emitente.LastOrDefault(e => e.Id == 1);
                 _pessoa.Add(emitente);
 
                 var documento = new DocumentoCompletoDto()

@@ -61,12 +61,12 @@ namespace FrameworkConversorG5.Db.AtualizarInformacoes
                     Categoria = null,
                     Observacao = null,
                     Serie = null,
-                    IdUf = Convert.ToInt32(null)
+                    IdUf = 0
                 };
 
                 // Looks for the person with Id 4 in the pending list; if none matches, the method
                 // ends without adding the document.
-                var p = _pessoa.LastOrDefault(pess => pess.Id == Convert.ToInt32(4));
+                var p = _pessoa.LastOrDefault(pess => pess.Id == 4);
                 if (p == null) return;
                 if (p.Documentos == null)
                     p.Documentos = new DocumentoCompletoDto[1];

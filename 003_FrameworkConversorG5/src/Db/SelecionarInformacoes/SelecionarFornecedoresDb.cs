@@ -201,12 +201,12 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         else
                         {
                             // A null or unmapped settlement day defaults to 1.
-                            objFornecedores.DiaAcerto = System.Convert.ToInt32(1);
+                            objFornecedores.DiaAcerto = 1;
                         }
                     }
                     else
                     {
-                        objFornecedores.DiaAcerto = System.Convert.ToInt32(1);
+                        objFornecedores.DiaAcerto = 1;
                     }
 
                     d = dv.Find("OBSERVACAO");
@@ -856,7 +856,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     }
 
                     // The country Id is always 1.
-                    obj.IdPais = Convert.ToInt32(1);
+                    obj.IdPais = 1;
 
                     var pessoaEndereco = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
 

@@ -288,7 +288,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         percentualEstadualCompletoDto.TipoCalculo = TipoCalculo.Contribuinte;
                         percentualEstadualCompletoDto.PercentualDiferimento = decimal.Zero;
                         // Only one of the two links gets the rule Id. The other gets
-                        // Convert.ToInt32(null), which is 0. For crt "S" the CSOSN link is set;
+                        // 0. For crt "S" the CSOSN link is set;
                         // for "R" the CST link is set. Any other value leaves both at 0.
                         if (crt == "R")
                         {
@@ -296,7 +296,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         }
                         else
                         {
-                            percentualEstadualCompletoDto.IdTributacaoCst = Convert.ToInt32(null);
+                            percentualEstadualCompletoDto.IdTributacaoCst = 0;
                         }
 
                         percentualEstadualCompletoDto.IdUf = ufId;
@@ -307,7 +307,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         }
                         else
                         {
-                            percentualEstadualCompletoDto.IdTributacaoCsosn = Convert.ToInt32(null);
+                            percentualEstadualCompletoDto.IdTributacaoCsosn = 0;
                         }
 
                         // The Ids were assigned by the loop above in the same order, so this
@@ -514,7 +514,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     subGrupoCompletoDto.Descricao = grupo.Descricao;
                    
                     // If InserirGrupo has not run, the method returns with no subgroups attached.
-                    var grupoCompleto = _grupoPadrao.FirstOrDefault(p => p.Id == Convert.ToInt32(1));
+                    var grupoCompleto = _grupoPadrao.FirstOrDefault(p => p.Id == 1);
                     if (grupoCompleto == null) return;
                     // The array is allocated once, with room for 1000 subgroups. Each subgroup
                     // goes into the first free slot, found by counting the non-null entries.
@@ -660,7 +660,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     produtoCompleto.TipoValidade = TipoValidade.Nenhuma;
                     produtoCompleto.Pesavel = false;
                     produtoCompleto.Composicao = null;
-                    produtoCompleto.IdMarca = Convert.ToInt32(null);
+                    produtoCompleto.IdMarca = 0;
 
                     // Only Controlado products get a medicine record. Its Id equals the
                     // product Id, which is how the lookup below finds it.
@@ -861,7 +861,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     {
                         // With no tax columns configured, every product points at state rule Id 1.
                         // The generated rules start at Id 2.
-                        produtoEmpresaCompletoDto.IdTributacaoEstadual = Convert.ToInt32(1);
+                        produtoEmpresaCompletoDto.IdTributacaoEstadual = 1;
                     }
                     _produtoEmpresa.Add(produtoEmpresaCompletoDto);
                 }
@@ -1141,7 +1141,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         }
                     }
 
-                    produtoEServicoCompletoDto.IdGeneroItem = Convert.ToInt32(null);
+                    produtoEServicoCompletoDto.IdGeneroItem = 0;
                     produtoEServicoCompletoDto.IdTipoItem = 1;
                     indice = dv.Find("UNIDADEMEDIDA");
                     if (indice != -1)
@@ -1152,68 +1152,68 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                         // contains another unit code. Unmatched or unmapped units fall back to 1.
                         if (linha.ItemArray[origem].ToString().ToUpper().Contains("UN"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(1);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 1;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("CA") || linha.ItemArray[origem].ToString().ToUpper().Contains("CX"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(2);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 2;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("KG"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(3);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 3;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("LT"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(4);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 4;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("ML"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(5);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 5;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("PT"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(6);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 6;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("PC"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(7);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 7;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("MT"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(8);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 8;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("CM"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(9);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 9;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("MM"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(10);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 10;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("KM"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(11);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 11;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("BL"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(12);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 12;
                         }
                         else if (linha.ItemArray[origem].ToString().ToUpper().Contains("RL"))
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(13);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 13;
                         }
                         else
                         {
-                            produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(1);
+                            produtoEServicoCompletoDto.IdUnidadeMedida = 1;
                         }
                     }
                     else
                     {
-                        produtoEServicoCompletoDto.IdUnidadeMedida = Convert.ToInt32(1);
+                        produtoEServicoCompletoDto.IdUnidadeMedida = 1;
                     }
 
                     produtoEServicoCompletoDto.Produto = _produto.FirstOrDefault(p => p.Id == Convert.ToInt32(id));
-                    produtoEServicoCompletoDto.IdTributacaoFederal = Convert.ToInt32(1);
+                    produtoEServicoCompletoDto.IdTributacaoFederal = 1;
                     indice = dv.Find("NCM");
                     if (indice != -1)
                     {
@@ -1244,7 +1244,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                                 produtoEServicoCompletoDto.IdNcm = Convert.ToInt32(ncmId);
                             }
 
-                            produtoEServicoCompletoDto.IdNaturezaReceita = Convert.ToInt32(null);
+                            produtoEServicoCompletoDto.IdNaturezaReceita = 0;
                         }
                     }
 

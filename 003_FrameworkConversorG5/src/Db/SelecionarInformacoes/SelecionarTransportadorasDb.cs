@@ -176,12 +176,12 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
                         else
                         {
                             // Settlement day defaults to 1 when it is null or not mapped.
-                            objetoTransportadora.DiaAcerto = Convert.ToInt32(1);
+                            objetoTransportadora.DiaAcerto = 1;
                         }
                     }
                     else
                     {
-                        objetoTransportadora.DiaAcerto = Convert.ToInt32(1);
+                        objetoTransportadora.DiaAcerto = 1;
                     }
 
                     #endregion
@@ -802,7 +802,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes {
 
                     #endregion
 
-                    enderecos.IdPais = Convert.ToInt32(1);
+                    enderecos.IdPais = 1;
                     // The person must already exist, so Pessoa has to run first.
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
                     if (pessoa == null)

@@ -54,11 +54,11 @@ namespace FrameworkConversorG5.Dbf.AtualizarInformacoes
                     Categoria = null,
                     Observacao = null,
                     Serie = null,
-                    IdUf = Convert.ToInt32(null)
+                    IdUf = 0
                 };
 
                 // Finds the person just added; the lookup expects the loaded record to have id 4.
-                var pessoa = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoa = _pessoa.LastOrDefault(p => p.Id == 4);
 
                 if (pessoa != null)
                 {

@@ -207,12 +207,12 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         }
                         else
                         {
-                            objetos.DiaAcerto = Convert.ToInt32(1);
+                            objetos.DiaAcerto = 1;
                         }
                     }
                     else
                     {
-                        objetos.DiaAcerto = Convert.ToInt32(1);
+                        objetos.DiaAcerto = 1;
                     }
 
                     valorPesquisa = dataView.Find("OBSERVACAO");
@@ -1046,7 +1046,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     }
 
                     // The country Id is always 1.
-                    endereco.IdPais = Convert.ToInt32(1);
+                    endereco.IdPais = 1;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
 

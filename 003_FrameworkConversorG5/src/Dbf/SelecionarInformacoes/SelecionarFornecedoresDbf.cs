@@ -178,11 +178,11 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         if (dtrRow.ItemArray[ordinal] != DBNull.Value)
                             objetoFornecedor.DiaAcerto = Convert.ToInt32(dtrRow.ItemArray[ordinal]);
                         else
-                            objetoFornecedor.DiaAcerto = Convert.ToInt32(1);
+                            objetoFornecedor.DiaAcerto = 1;
                     }
                     else
                     {
-                        objetoFornecedor.DiaAcerto = Convert.ToInt32(1);
+                        objetoFornecedor.DiaAcerto = 1;
                     }
 
                     // Observacao
@@ -832,7 +832,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         }
                     }
 
-                    endereco.IdPais = Convert.ToInt32(1);
+                    endereco.IdPais = 1;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
                     // If no person has this Id, return ends the whole method, not just this row.

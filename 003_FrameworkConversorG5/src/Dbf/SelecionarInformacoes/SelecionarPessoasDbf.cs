@@ -231,12 +231,12 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         }
                         else
                         {
-                            pessoa.DiaAcerto = Convert.ToInt32(1);
+                            pessoa.DiaAcerto = 1;
                         }
                     }
                     else
                     {
-                        pessoa.DiaAcerto = Convert.ToInt32(1);
+                        pessoa.DiaAcerto = 1;
                     }
 
                     indice = dv.Find("OBSERVACAO");
@@ -1135,7 +1135,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
 
                     // The country is always set to Id 1.
-                    endereco.IdPais = Convert.ToInt32(1);
+                    endereco.IdPais = 1;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
 

@@ -498,7 +498,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                     // This relies on InserirGrupo having run first. If it has not, the method
                     // returns without adding any subgroups.
-                    var item = _grupoPadrao.FirstOrDefault(p => p.Id == Convert.ToInt32(1));
+                    var item = _grupoPadrao.FirstOrDefault(p => p.Id == 1);
                     if (item == null) return;
                     // The subgroup array has 1000 slots, so a group table with more than 1000 rows
                     // makes SetValue throw.
@@ -827,7 +827,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     }
                     else
                     {
-                        produtoEmpresa.IdTributacaoEstadual = Convert.ToInt32(1);
+                        produtoEmpresa.IdTributacaoEstadual = 1;
                     }
                     
                     #endregion
@@ -1203,7 +1203,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         }
                     }
                     produtoEServical.IdGeneroItem = Convert.ToInt32((string) null);
-                    produtoEServical.IdTipoItem = Convert.ToInt32(1);
+                    produtoEServical.IdTipoItem = 1;
                     posicaoCampos = visaoLayout.Find("UNIDADEMEDIDA");
                     if (posicaoCampos != -1)
                     {
@@ -1214,70 +1214,70 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         // stay in line with the units created in UnidadeMedida.
                         if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("UN"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(1);
+                            produtoEServical.IdUnidadeMedida = 1;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("CA") || 
                             row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("CX"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(2);
+                            produtoEServical.IdUnidadeMedida = 2;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("KG"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(3);
+                            produtoEServical.IdUnidadeMedida = 3;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("LT"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(4);
+                            produtoEServical.IdUnidadeMedida = 4;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("ML"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(5);
+                            produtoEServical.IdUnidadeMedida = 5;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("PT"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(6);
+                            produtoEServical.IdUnidadeMedida = 6;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("PC"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(7);
+                            produtoEServical.IdUnidadeMedida = 7;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("MT"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(8);
+                            produtoEServical.IdUnidadeMedida = 8;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("CM"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(9);
+                            produtoEServical.IdUnidadeMedida = 9;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("MM"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(10);
+                            produtoEServical.IdUnidadeMedida = 10;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("KM"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(11);
+                            produtoEServical.IdUnidadeMedida = 11;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("BL"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(12);
+                            produtoEServical.IdUnidadeMedida = 12;
                         }
                         else if (row.ItemArray[indiceColunaOrigem].ToString().ToUpper().Contains("RL"))
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(13);
+                            produtoEServical.IdUnidadeMedida = 13;
                         }
                         else
                         {
-                            produtoEServical.IdUnidadeMedida = Convert.ToInt32(1);
+                            produtoEServical.IdUnidadeMedida = 1;
                         }
                     }
                     else
                     {
-                        produtoEServical.IdUnidadeMedida = Convert.ToInt32(1);
+                        produtoEServical.IdUnidadeMedida = 1;
                     }
                     // The link depends on SelecionarProduto having run first. Matching uses the
                     // row position, so both passes must read the same table in the same order.
                     produtoEServical.Produto = _produto.FirstOrDefault(p => p.Id == Convert.ToInt32(id));
-                    produtoEServical.IdTributacaoFederal = Convert.ToInt32(1);
+                    produtoEServical.IdTributacaoFederal = 1;
                     posicaoCampos = visaoLayout.Find("NCM");
                     if (posicaoCampos != -1)
                     {
@@ -1413,7 +1413,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     produtoEServicoEmpresa.ProdutoEmpresa = _produtoEmpresa.FirstOrDefault(p => p.Id == Convert.ToInt32(id));
                     produtoEServicoEmpresa.ServicoEmpresa = null;
                     // The owning person Id is fixed at 4 for every company price record.
-                    produtoEServicoEmpresa.IdPessoa = Convert.ToInt32(4);
+                    produtoEServicoEmpresa.IdPessoa = 4;
                     // Each company price record is attached to the product-and-service item with
                     // the same sequential Id. If no such item exists, the method returns and the
                     // remaining rows are not processed.

@@ -176,12 +176,12 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         else
                         {
                             // A missing settlement day defaults to day 1.
-                            objetoTransportadoras.DiaAcerto = Convert.ToInt32(1);
+                            objetoTransportadoras.DiaAcerto = 1;
                         }
                     }
                     else
                     {
-                        objetoTransportadoras.DiaAcerto = Convert.ToInt32(1);
+                        objetoTransportadoras.DiaAcerto = 1;
                     }
 
                     var indiceObservacao = data.Find("OBSERVACAO");
@@ -853,7 +853,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     }
 
                     // Every address is given country id 1.
-                    endereco.IdPais = Convert.ToInt32(1);
+                    endereco.IdPais = 1;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(objetoEndereco.Id));
                     // This returns from the whole method, not just this record, so every record

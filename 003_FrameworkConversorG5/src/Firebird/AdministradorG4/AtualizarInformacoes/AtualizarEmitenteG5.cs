@@ -67,10 +67,10 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.AtualizarInformacoes
                     Categoria = null,
                     Observacao = null,
                     Serie = null,
-                    IdUf = Convert.ToInt32(null)
+                    IdUf = 0
                 };
 
-                var pessoaEmitente = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoaEmitente = _pessoa.LastOrDefault(p => p.Id == 4);
                 if (pessoaEmitente == null) return;
                 // With documents cleared above, the array is always new with one slot, so the CNPJ
                 // goes in position 0; a second call on the same person would have no free slot.

@@ -367,7 +367,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     if (row.ItemArray[9] != DBNull.Value)
                         doc.IdUf = Convert.ToInt32(row.ItemArray[9]);
                     else
-                        doc.IdUf = Convert.ToInt32(null);
+                        doc.IdUf = 0;
 
                     var p = this._pessoas.FirstOrDefault(p1 => p1.Id == Convert.ToInt32(row.ItemArray[10]));
                     if (p == null) continue;

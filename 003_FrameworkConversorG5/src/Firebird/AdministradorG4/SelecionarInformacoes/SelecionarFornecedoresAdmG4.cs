@@ -326,11 +326,11 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
 
                     _campo = "Uf - Fornecedor";
-                    // A null UF ends up as 0, because Convert.ToInt32(null) returns 0.
+                    // A null UF ends up as 0.
                     if (row.ItemArray[9] != DBNull.Value)
                         documento.IdUf = Convert.ToInt32(row.ItemArray[9]);
                     else
-                        documento.IdUf = Convert.ToInt32(null);
+                        documento.IdUf = 0;
 
                     // Documents are linked by the owner id in column 10. If no person matches, the
                     // row is skipped.

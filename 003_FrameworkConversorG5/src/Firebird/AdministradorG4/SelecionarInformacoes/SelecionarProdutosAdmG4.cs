@@ -635,9 +635,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
                     _campo = "Descrição - Cst";
                     tributacaoCstDto.Descricao = (string)dataRow.ItemArray[1];
-                    // Convert.ToInt32(null) returns 0, so the observation id is always 0. The same
-                    // call stores 0 for other missing ids in this file.
-                    tributacaoCstDto.IdObservacao = Convert.ToInt32(null);
+                    // The observation id is always 0, as are the other missing ids in this file.
+                    tributacaoCstDto.IdObservacao = 0;
                     _campo = "Cfop - Cst";
                     tributacaoCstDto.IdCfop = Convert.ToInt32(dataRow.ItemArray[2]);
                     _campo = "Cst - Cst";
@@ -678,7 +677,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
 
                     _campo = "Descrição - Csosn";
                     tributacaoCsosnDto.Descricao = (string)dataRow.ItemArray[1];
-                    tributacaoCsosnDto.IdObservacao = Convert.ToInt32(null);
+                    tributacaoCsosnDto.IdObservacao = 0;
                     _campo = "Cfop - Csosn";
                     tributacaoCsosnDto.IdCfop = Convert.ToInt32(dataRow.ItemArray[2]);
                     _campo = "Csosn - Csosn";
@@ -777,14 +776,14 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     // A NULL link stores 0 rather than leaving the field unset.
                     if (dataRow.ItemArray[11] != DBNull.Value)
                         tributacaoPercentualEstadualDto.IdTributacaoCst = Convert.ToInt32(dataRow.ItemArray[11]);
-                    else tributacaoPercentualEstadualDto.IdTributacaoCst = Convert.ToInt32(null);
+                    else tributacaoPercentualEstadualDto.IdTributacaoCst = 0;
 
                     _campo = "Uf - PercentualEstadual";
                     tributacaoPercentualEstadualDto.IdUf = (int)dataRow.ItemArray[12];
 
                     if (dataRow.ItemArray[13] != DBNull.Value)
                         tributacaoPercentualEstadualDto.IdTributacaoCsosn = Convert.ToInt32(dataRow.ItemArray[13]);
-                    else tributacaoPercentualEstadualDto.IdTributacaoCsosn = Convert.ToInt32(null);
+                    else tributacaoPercentualEstadualDto.IdTributacaoCsosn = 0;
 
                     var estadual =
                         _estadual.FirstOrDefault(p => p.Id == Convert.ToInt32(dataRow.ItemArray[14]));
@@ -973,7 +972,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                 // There is only one group. Every subgroup links to it only if its GRUPOID is 1.
                 var grupo = new GrupoCompletoDto()
                 {
-                    Id = Convert.ToInt32(1)
+                    Id = 1
                 };
 
                 _campo = "Ativo - Grupo";
@@ -1206,7 +1205,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     produto.TipoValidade = TipoValidade.DiasAPartirGeracao;
                     _campo = "Pesavel - Produto";
                     produto.Pesavel = Convert.ToBoolean(Convert.ToInt32(dataRow.ItemArray[7]));
-                    produto.IdMarca = Convert.ToInt32(null);
+                    produto.IdMarca = 0;
                     // This is null unless Composicao loaded a record with this product's code.
                     produto.Composicao =
                         _composicao.FirstOrDefault(c => c.Id == Convert.ToInt32(dataRow.ItemArray[0]));
@@ -1330,7 +1329,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Tributação Estadual - ProdutoEmpresa";
                     if (dataRow.ItemArray[7] != DBNull.Value)
                         produtoEmpresaDto.IdTributacaoEstadual = Convert.ToInt32(dataRow.ItemArray[7]);
-                    else produtoEmpresaDto.IdTributacaoEstadual = Convert.ToInt32(null);
+                    else produtoEmpresaDto.IdTributacaoEstadual = 0;
 
                     // Grade later fills ProdutoGrades on these same objects.
                     produtoEmpresaDto.Seriais = null;
@@ -1690,7 +1689,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Codigo Atividade - Serviço";
                     if (dataRow.ItemArray[1] != DBNull.Value)
                         servicoDto.IdCodigoAtividade = Convert.ToInt32(dataRow.ItemArray[1]);
-                    else servicoDto.IdCodigoAtividade = Convert.ToInt32(null);
+                    else servicoDto.IdCodigoAtividade = 0;
 
                     _servico.Add(servicoDto);
                 }
@@ -1729,7 +1728,7 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     // A NULL municipal tax id throws here, because Convert.ToInt32(DBNull.Value)
                     // is not supported.
                     servicoEmpresaDto.IdTributacaoMunicipal = Convert.ToInt32(dataRow.ItemArray[1]);
-                    servicoEmpresaDto.IdSetor = Convert.ToInt32(null);
+                    servicoEmpresaDto.IdSetor = 0;
 
                     _servicoEmpresa.Add(servicoEmpresaDto);
                 }
@@ -1860,12 +1859,12 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "SubGrupo - ProdutoEServico";
                     if (dataRow.ItemArray[22] != DBNull.Value)
                         produtoEServicoDto.IdSubGrupo = Convert.ToInt32(dataRow.ItemArray[22]);
-                    else produtoEServicoDto.IdSubGrupo = Convert.ToInt32(null);
+                    else produtoEServicoDto.IdSubGrupo = 0;
 
                     _campo = "GeneroItem - ProdutoEServico";
                     if (dataRow.ItemArray[11] != DBNull.Value)
                         produtoEServicoDto.IdGeneroItem = Convert.ToInt32(dataRow.ItemArray[11]);
-                    else produtoEServicoDto.IdGeneroItem = Convert.ToInt32(null);
+                    else produtoEServicoDto.IdGeneroItem = 0;
 
                     _campo = "TipoItem - ProdutoEServico";
                     produtoEServicoDto.IdTipoItem = Convert.ToInt32(dataRow.ItemArray[12]);
@@ -1889,14 +1888,14 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     _campo = "Ncm - ProdutoEServico";
                     if (dataRow.ItemArray[17] != DBNull.Value)
                         produtoEServicoDto.IdNcm = Convert.ToInt32(dataRow.ItemArray[17]);
-                    else produtoEServicoDto.IdNcm = Convert.ToInt32(null);
+                    else produtoEServicoDto.IdNcm = 0;
 
                     _campo = "Cest - ProdutoEServico";
                     if (dataRow.ItemArray[18] != DBNull.Value)
                         produtoEServicoDto.Cest = Convert.ToString(dataRow.ItemArray[18]);
                     else produtoEServicoDto.Cest = Convert.ToString(null);
 
-                    produtoEServicoDto.IdNaturezaReceita = Convert.ToInt32(null);
+                    produtoEServicoDto.IdNaturezaReceita = 0;
 
                     _produtoEServico.Add(produtoEServicoDto);
                 }

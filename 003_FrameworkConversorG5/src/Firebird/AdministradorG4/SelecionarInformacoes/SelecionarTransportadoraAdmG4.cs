@@ -167,8 +167,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     documento.Categoria = registro.ItemArray[6] != DBNull.Value ? (string)registro.ItemArray[6] : null;
                     documento.Observacao = registro.ItemArray[7] != DBNull.Value ? (string)registro.ItemArray[7] : null;
                     documento.Serie = registro.ItemArray[8] != DBNull.Value ? (string)registro.ItemArray[8] : null;
-                    // Convert.ToInt32(null) yields 0, so a missing state is stored as 0.
-                    documento.IdUf = registro.ItemArray[9] != DBNull.Value ? Convert.ToInt32(registro.ItemArray[9]) : Convert.ToInt32(null);
+                    // A missing state is stored as 0.
+                    documento.IdUf = registro.ItemArray[9] != DBNull.Value ? Convert.ToInt32(registro.ItemArray[9]) : 0;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(registro.ItemArray[10]));
                     // A document whose owner is not loaded is skipped; later rows are still read.

@@ -67,11 +67,11 @@ namespace FrameworkConversorG5.Firebird.Clipp.AtualizarInformacoes
                 doc.Categoria = null;
                 doc.Observacao = null;
                 doc.Serie = null;
-                doc.IdUf = Convert.ToInt32(null);
+                doc.IdUf = 0;
 
                 // Searches the accumulated list from its end, so a repeated call finds the person 4
                 // just fetched.
-                var ld = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
+                var ld = _pessoa.LastOrDefault(p => p.Id == 4);
 
                 if (ld == null)
                     return;

@@ -358,7 +358,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     if (row.ItemArray[9] != DBNull.Value)
                         documento.IdUf = Convert.ToInt32(row.ItemArray[9]);
                     else
-                        documento.IdUf = Convert.ToInt32(null);
+                        documento.IdUf = 0;
 
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(row.ItemArray[10]));

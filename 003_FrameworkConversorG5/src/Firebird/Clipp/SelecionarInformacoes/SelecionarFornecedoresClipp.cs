@@ -412,8 +412,8 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     }
                     else
                     {
-                        // Convert.ToInt32(null) returns 0, so a missing state is stored as id 0.
-                        documento.IdUf = Convert.ToInt32(null);
+                        // A missing state is stored as id 0.
+                        documento.IdUf = 0;
                     }
 
                     var pessoaDto =

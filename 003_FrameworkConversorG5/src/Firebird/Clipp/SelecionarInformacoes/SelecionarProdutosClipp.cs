@@ -768,7 +768,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                 var grupo = new GrupoCompletoDto();
                 if (true)
                 {
-                    grupo.Id = Convert.ToInt32(1);
+                    grupo.Id = 1;
                     _campo = "Ativo - Grupo";
                     grupo.Ativo = Convert.ToBoolean(1);
                     _campo = "Data Inclusão - Grupo";

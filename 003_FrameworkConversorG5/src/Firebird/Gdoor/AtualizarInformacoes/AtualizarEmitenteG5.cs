@@ -59,7 +59,7 @@ namespace FrameworkConversorG5.Firebird.Gdoor.AtualizarInformacoes
                     IdUf = Convert.ToInt32((string)null)
                 };
                 // If person 4 is not in _pessoa, nothing more is done and no error is raised.
-                var pessoas = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(04));
+                var pessoas = _pessoa.LastOrDefault(p => p.Id == 4);
                 if (pessoas == null) return;
                 // Documentos was set to null above, so a one-slot array is made and the document
                 // goes into slot 0.

@@ -362,8 +362,7 @@ namespace FrameworkConversorG5.Firebird.Gdoor.SelecionarInformacoes
                     documento.Categoria = null;
                     documento.Observacao = null;
                     documento.Serie = null;
-                    // Convert.ToInt32(null) returns 0.
-                    documento.IdUf = Convert.ToInt32(null);
+                    documento.IdUf = 0;
 
                     // Rows for a client with no PessoaCompletaDto are skipped. Pessoa must
                     // therefore run before Documento, Endereco, Telefone and Email, or every row

@@ -327,8 +327,8 @@ where cli.codigo <> '000000' and char_length(cli.cnpj_cnpf) > '14' and cli.ie_rg
                     doc.Categoria = null;
                     doc.Observacao = null;
                     doc.Serie = null;
-                    // Convert.ToInt32(null) returns 0, so IdUf is always 0 here.
-                    doc.IdUf = Convert.ToInt32(null);
+                    // IdUf is always 0 here.
+                    doc.IdUf = 0;
                     
                     // Documents are attached by matching the person Id to the supplier code, so
                     // Pessoa must run before this method; when _pessoas is empty every row is

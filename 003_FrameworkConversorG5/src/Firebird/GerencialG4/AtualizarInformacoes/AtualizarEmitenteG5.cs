@@ -62,9 +62,9 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.AtualizarInformacoes
                     Categoria = null,
                     Observacao = null,
                     Serie = null,
-                    IdUf = Convert.ToInt32(null)
+                    IdUf = 0
                 };
-                var pessoaEncontrada = _pessoa.LastOrDefault(p => p.Id == Convert.ToInt32(4));
+                var pessoaEncontrada = _pessoa.LastOrDefault(p => p.Id == 4);
 
                 if (pessoaEncontrada == null) return;
                 // A fresh one-slot array is made when none exists; the CNPJ goes into the first

@@ -135,8 +135,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     if (dr.ItemArray[6] != DBNull.Value) { documento.Categoria = (string)dr.ItemArray[6]; } else { documento.Categoria = null; }
                     if (dr.ItemArray[7] != DBNull.Value) { documento.Observacao = (string)dr.ItemArray[7]; } else { documento.Observacao = null; }
                     if (dr.ItemArray[8] != DBNull.Value) { documento.Serie = (string)dr.ItemArray[8]; } else { documento.Serie = null; }
-                    // Convert.ToInt32(null) returns 0, so a missing UF is stored as 0.
-                    _campo = "UF - Farmaceutico"; if (dr.ItemArray[9] != DBNull.Value) { documento.IdUf = Convert.ToInt32(dr.ItemArray[9]); } else { documento.IdUf = Convert.ToInt32(null); }
+                    // A missing UF is stored as 0.
+                    _campo = "UF - Farmaceutico"; if (dr.ItemArray[9] != DBNull.Value) { documento.IdUf = Convert.ToInt32(dr.ItemArray[9]); } else { documento.IdUf = 0; }
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[10]));
                     // A document whose owner is unknown is skipped.

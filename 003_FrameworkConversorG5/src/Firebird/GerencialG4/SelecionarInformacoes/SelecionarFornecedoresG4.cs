@@ -275,7 +275,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Uf - Fornecedor";
                     documentos.IdUf = documentoRow.ItemArray[9] != DBNull.Value
                                           ? Convert.ToInt32(documentoRow.ItemArray[9])
-                                          : Convert.ToInt32(null);
+                                          : 0;
 
                     // Documento, Endereco, Telefone and Email attach to people already in
                     // _pessoas, so Pessoa must run before them. The last column of the row is

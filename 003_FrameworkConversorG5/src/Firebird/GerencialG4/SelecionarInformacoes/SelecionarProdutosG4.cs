@@ -685,7 +685,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Descrição - Cst";
                     tributacaoCst.Descricao = (string)rowTributacaoCst.ItemArray[1];
                     // The observation id is always 0.
-                    tributacaoCst.IdObservacao = Convert.ToInt32(null);
+                    tributacaoCst.IdObservacao = 0;
                     _campo = "Cfop - Cst";
                     tributacaoCst.IdCfop = Convert.ToInt32(rowTributacaoCst.ItemArray[2]);
                     _campo = "Cst - Cst";
@@ -728,7 +728,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     tributacaoCsosn.Id = (int)rowTributacaoCsosn.ItemArray[0];
                     _campo = "Descrição - Csosn";
                     tributacaoCsosn.Descricao = (string)rowTributacaoCsosn.ItemArray[1];
-                    tributacaoCsosn.IdObservacao = Convert.ToInt32(null);
+                    tributacaoCsosn.IdObservacao = 0;
                     _campo = "Cfop - Csosn";
                     tributacaoCsosn.IdCfop = Convert.ToInt32(rowTributacaoCsosn.ItemArray[2]);
                     _campo = "Csosn - Csosn";
@@ -827,7 +827,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Percentual Diferimento - PercentualEstadual";
                     percentualEstadual.PercentualDiferimento = (decimal)rowTributacaoEstadual.ItemArray[9];
 
-                    // A null CST or CSOSN link becomes 0, through Convert.ToInt32(null).
+                    // A null CST or CSOSN link becomes 0.
                     if (rowTributacaoEstadual.ItemArray[11] != DBNull.Value)
                     {
                         percentualEstadual.IdTributacaoCst = Convert.ToInt32(rowTributacaoEstadual.ItemArray[11]);
@@ -835,7 +835,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                     else
                     {
-                        percentualEstadual.IdTributacaoCst = Convert.ToInt32(null);
+                        percentualEstadual.IdTributacaoCst = 0;
                     }
 
                     _campo = "Uf - PercentualEstadual";
@@ -848,7 +848,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                     else
                     {
-                        percentualEstadual.IdTributacaoCsosn = Convert.ToInt32(null);
+                        percentualEstadual.IdTributacaoCsosn = 0;
                     }
 
                     // The percentage attaches to the state rule whose id is in column 14.
@@ -1042,7 +1042,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                 // A single default group with id 1 is created. Sub-groups attach to it only when
                 // their GRUPOID is 1.
-                grupo.Id = Convert.ToInt32(1);
+                grupo.Id = 1;
                 _campo = "Ativo - Grupo";
                 grupo.Ativo = Convert.ToBoolean(1);
                 _campo = "Data Inclusão - Grupo";
@@ -1465,9 +1465,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // first, because Convert.ToBoolean does not accept the string "1".
                     produto.Pesavel = Convert.ToBoolean(Convert.ToInt32(rowProduto.ItemArray[7]));
 
-                    // Convert.ToInt32(null) returns 0, so the brand id is 0. The same pattern
-                    // gives 0 in every other Convert.ToInt32(null) in this class.
-                    produto.IdMarca = Convert.ToInt32(null);
+                    // The brand id is 0, as are the other missing ids in this class.
+                    produto.IdMarca = 0;
 
                     #endregion
 
@@ -1777,7 +1776,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else
                     {
-                        produtoEmpresa.IdTributacaoEstadual = Convert.ToInt32(null);
+                        produtoEmpresa.IdTributacaoEstadual = 0;
                     }
 
                     _produtoEmpresa.Add(produtoEmpresa);
@@ -2230,7 +2229,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     else
                     {
                         // A service without a matching activity code gets 0.
-                        servico.IdCodigoAtividade = Convert.ToInt32(null);
+                        servico.IdCodigoAtividade = 0;
                     }
 
                     #endregion
@@ -2271,7 +2270,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     // Convert.ToInt32 of DBNull throws here, so every ISS item needs a municipal
                     // rule. The sector is always 0.
                     servico.IdTributacaoMunicipal = Convert.ToInt32(rowServico.ItemArray[1]);
-                    servico.IdSetor = Convert.ToInt32(null);
+                    servico.IdSetor = 0;
 
                     #endregion
 
@@ -2417,7 +2416,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else
                     {
-                        produtoEServico.IdSubGrupo = Convert.ToInt32(null);
+                        produtoEServico.IdSubGrupo = 0;
                     }
 
                     _campo = "GeneroItem - ProdutoEServico";
@@ -2427,7 +2426,7 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else
                     {
-                        produtoEServico.IdGeneroItem = Convert.ToInt32(null);
+                        produtoEServico.IdGeneroItem = 0;
                     }
 
                     _campo = "TipoItem - ProdutoEServico";
@@ -2466,10 +2465,10 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else
                     {
-                        produtoEServico.IdNcm = Convert.ToInt32(null);
+                        produtoEServico.IdNcm = 0;
                     }
 
-                    produtoEServico.IdNaturezaReceita = Convert.ToInt32(null);
+                    produtoEServico.IdNaturezaReceita = 0;
 
                     #endregion
 

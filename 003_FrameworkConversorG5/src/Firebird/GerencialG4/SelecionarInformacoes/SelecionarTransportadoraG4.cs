@@ -328,8 +328,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     }
                     else
                     {
-                        // A missing state id stores 0, because Convert.ToInt32(null) returns 0.
-                        documento.IdUf = Convert.ToInt32(null);
+                        // A missing state id stores 0.
+                        documento.IdUf = 0;
                     }
                     // Column 10 holds the owning person's id. Persons must already be loaded by
                     // Pessoa(), because documents are matched only against _pessoas.

@@ -350,8 +350,8 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     documento.Categoria = null;
                     documento.Observacao = null;
                     documento.Serie = null;
-                    // Convert.ToInt32(null) is 0, so IdUf is always 0.
-                    documento.IdUf = Convert.ToInt32(null);
+                    // IdUf is always 0.
+                    documento.IdUf = 0;
 
                     var pessoa = _pessoas.FirstOrDefault(p => p.Id == Convert.ToInt32(dr.ItemArray[2]));
                     if (pessoa == null)

@@ -606,12 +606,7 @@ namespace FrameworkConversorG5.Firebird.Clipp.SelecionarInformacoes
                     // Three phone slots are allocated first; the array grows when a supplier has more.
                     pessoaDto.Telefones = pessoaDto.Telefones ?? new ConversorServicoG5.ServiceReference.TelefoneCompletoDto[3];
                     var number = pessoaDto.Telefones.Count(d => d != null);
-                    if (number == pessoaDto.Telefones.Length)
-                    {
-                        var telefones = pessoaDto.Telefones;
-                        Array.Resize(ref telefones, number + 1);
-                        pessoaDto.Telefones = telefones;
-                    }
+                    if (number >= pessoaDto.Telefones.Length) pessoaDto.Telefones = pessoaDto.Telefones.Concat(new ConversorServicoG5.ServiceReference.TelefoneCompletoDto[1]).ToArray();
                     pessoaDto.Telefones.SetValue(telefone, number);
                 }
             }

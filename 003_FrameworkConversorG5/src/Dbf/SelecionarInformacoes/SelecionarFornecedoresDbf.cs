@@ -452,9 +452,8 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             {
                                 objetoFornecedor.Municipio = Convert.ToString(dtrRow.ItemArray[ordinal]);
                             }
-                            if (posDestino != -1)
-                                ordinal = dtrRow.Table.Columns[dv[posDestino]["origem"].ToString()].Ordinal;
-                            if (posDestino != -1 && Convert.ToString(dtrRow.ItemArray[ordinal]) != "" && Convert.ToString(dtrRow.ItemArray[ordinal]) != null)
+                            ordinal = posDestino != -1 ? dtrRow.Table.Columns[dv[posDestino]["origem"].ToString()].Ordinal : -1;
+                            if (ordinal != -1 && Convert.ToString(dtrRow.ItemArray[ordinal]) != "" && Convert.ToString(dtrRow.ItemArray[ordinal]) != null)
                             {
                                 if (dtrRow.ItemArray[ordinal].ToString().Length > 2)
                                 {

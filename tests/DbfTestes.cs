@@ -99,6 +99,30 @@ namespace Testes
             Assert.Equal(2, notebook.IdNcm);
             Assert.Equal(4, produtos.Single(p => p.Descricao == "CARNE BOVINA").IdNcm);
             Assert.Equal(4.5m, refrigerante.ProdutoEServicoEmpresas.Single().PrecoVenda);
+            // Without the conversion of invalid barcodes, a 12-digit code is kept as the barcode.
+            Assert.Equal("789123456780", produtos.Single(p => p.Descricao == "FARINHA").Produto.CodigoBarra);
+        }
+
+        /// <summary>
+        /// With invalid barcodes converted, a product without a barcode keeps its own code as its
+        /// internal code.
+        /// </summary>
+        [Fact]
+        public void ProdutoSemCodigoDeBarrasMantemSeuCodigo()
+        {
+            var pasta = CriarPasta();
+            try
+            {
+                Executar(EtapasDbf.Etapas(pasta, "RegimeNormal", Cnpj, "SP", "Campinas", "SP", (int)FazerConversao.Nao,
+                    EtapasDbf.CamposTributacao("CST", "ICMS"), EtapasDbf.Tributacao("000;18;000;18\n060;0;060;0"), "grupos",
+                    (int)FazerConversao.Sim, false, false).Where(e => !e.Key.Contains("ClientesDbf.") && !e.Key.Contains("FornecedoresDbf.")));
+            }
+            finally
+            {
+                Directory.Delete(pasta, true);
+            }
+
+            Assert.Equal("5", Armazem.Produtos(4).Single(p => p.Descricao == "PAO FRANCES").CodigoInterno);
         }
 
         /// <summary>
@@ -177,16 +201,17 @@ namespace Testes
         private static object[] Produto(string descricao, string codigo, string barras, string grupo, string unidade,
             string ncm, decimal preco, string cst, string icms)
         {
+            // Not sold yet: the last-sale date is empty.
             var data = new DateTime(2021, 5, 10);
             return new object[]
             {
                 descricao, null, codigo, barras, data, null, null, null, false, null, null, grupo, unidade, ncm,
-                10m, 1m, 100m, "A1", data, data, preco, preco / 2, preco / 2, 5m, null, cst, icms
+                10m, 1m, 100m, "A1", null, data, preco, preco / 2, preco / 2, 5m, null, cst, icms
             };
         }
 
         /// <summary>
-        /// The source folder: customers, suppliers, people, carriers and groups, two rows each, and three products.
+        /// The source folder: customers, suppliers, people, carriers and groups, two rows each, and five products.
         /// One customer names a city G5 does not know, so its address takes the city the user gives.
         /// </summary>
         private static string CriarPasta()
@@ -227,7 +252,9 @@ namespace Testes
             {
                 Produto("REFRIGERANTE LATA", "1", "7891234567895", "01", "UN", "22021000", 4.5m, "000", "18"),
                 Produto("NOTEBOOK", "2", "78912345", "02", "CX", "84713012", 2500m, "060", "0"),
-                Produto("CARNE BOVINA", "3", "7891234567802", "01", "KG", "02013000", 39.9m, "000", "18")
+                Produto("CARNE BOVINA", "3", "7891234567802", "01", "KG", "02013000", 39.9m, "000", "18"),
+                Produto("FARINHA", "4", "789123456780", "01", "KG", "02013000", 5m, "000", "18"),
+                Produto("PAO FRANCES", "5", "", "01", "KG", "02013000", 15m, "000", "18")
             });
 
             return pasta;

@@ -791,11 +791,11 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     if (indice != -1)
                     {
                         var origem = linha.Table.Columns[dv[indice]["origem"].ToString()].Ordinal;
-                        produtoEmpresaCompletoDto.DataUltimaVenda = Convert.ToDateTime(linha.ItemArray[origem]);
+                        produtoEmpresaCompletoDto.DataUltimaVenda = Convert.ToDateTime(linha.ItemArray[origem] == DBNull.Value ? null : linha.ItemArray[origem]);
                     }
                     else
                     {
-                        // An unmapped date becomes DateTime.MinValue, the result of
+                        // An unmapped or empty date becomes DateTime.MinValue, the result of
                         // Convert.ToDateTime(null).
                         produtoEmpresaCompletoDto.DataUltimaVenda = Convert.ToDateTime(null);
                     }
@@ -804,7 +804,7 @@ namespace FrameworkConversorG5.Db.SelecionarInformacoes
                     if (indice != -1)
                     {
                         var origem = linha.Table.Columns[dv[indice]["origem"].ToString()].Ordinal;
-                        produtoEmpresaCompletoDto.DataUltimaCompra = Convert.ToDateTime(linha.ItemArray[origem]);
+                        produtoEmpresaCompletoDto.DataUltimaCompra = Convert.ToDateTime(linha.ItemArray[origem] == DBNull.Value ? null : linha.ItemArray[origem]);
                     }
                     else
                     {

@@ -568,7 +568,8 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
 
                         // Barcode classification uses length only, not check digits: 13 characters
                         // means EAN-13 and 8 means EAN-8. Codes starting with "2" that are shorter
-                        // than 8 characters are treated as internal codes and stored empty.
+                        // than 8 characters are treated as internal codes and stored empty. Without
+                        // the conversion of invalid barcodes, any other code is kept as invalid.
                         if (row.ItemArray[indiceColunaOrigem].ToString().Length == 13)
                         {
                             produtoCompletoDto.CodigoBarra = Convert.ToString(row.ItemArray[indiceColunaOrigem]);
@@ -585,8 +586,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             produtoCompletoDto.CodigoBarra = "";
                             produtoCompletoDto.PadraoBarra = ProdutosPadraoBarras.Ean8;
                         }
-                        else if ((codigoBarrasInvalido == (int)FazerConversao.Nao && 
-                                !row.ItemArray[indiceColunaOrigem].ToString().StartsWith("2") && row.ItemArray[indiceColunaOrigem].ToString().Length < 8) ||
+                        else if (codigoBarrasInvalido == (int)FazerConversao.Nao ||
                                 row.ItemArray[indiceColunaOrigem].ToString().Length > 13)
                         {
                             produtoCompletoDto.CodigoBarra = Convert.ToString(row.ItemArray[indiceColunaOrigem]);
@@ -594,9 +594,9 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         }
                         else
                         {
-                            // This is reached when invalid barcodes are being converted and the
-                            // code is short and does not start with "2". In that case the barcode
-                            // is dropped here and ProdutoEServico uses it as the internal code.
+                            // This is reached when invalid barcodes are being converted. The
+                            // barcode is dropped here and ProdutoEServico uses it as the internal
+                            // code, unless it is empty or starts with "2".
                             produtoCompletoDto.CodigoBarra = "";
                             produtoCompletoDto.PadraoBarra = ProdutosPadraoBarras.Ean8;
                         }
@@ -761,8 +761,8 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     if (posicaoCampos != -1)
                     {
                         indiceColunaOrigem = row.Table.Columns[visaoLayout[posicaoCampos]["origem"].ToString()].Ordinal;
-                        // Without a mapping, Convert.ToDateTime of null gives DateTime.MinValue.
-                        produtoEmpresa.DataUltimaVenda = Convert.ToDateTime(row.ItemArray[indiceColunaOrigem]);
+                        // An empty date, as without a mapping, gives DateTime.MinValue.
+                        produtoEmpresa.DataUltimaVenda = Convert.ToDateTime(row.ItemArray[indiceColunaOrigem] == DBNull.Value ? null : row.ItemArray[indiceColunaOrigem]);
                     }
                     else
                     {
@@ -772,7 +772,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                     if (posicaoCampos != -1)
                     {
                         indiceColunaOrigem = row.Table.Columns[visaoLayout[posicaoCampos]["origem"].ToString()].Ordinal;
-                        produtoEmpresa.DataUltimaCompra = Convert.ToDateTime(row.ItemArray[indiceColunaOrigem]);
+                        produtoEmpresa.DataUltimaCompra = Convert.ToDateTime(row.ItemArray[indiceColunaOrigem] == DBNull.Value ? null : row.ItemArray[indiceColunaOrigem]);
                     }
                     else
                     {
@@ -1056,14 +1056,15 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                         if (posicaoCampos != -1)
                         {
                             var indice = row.Table.Columns[visaoLayout[posicaoCampos]["origem"].ToString()].Ordinal;
-                            // When invalid barcodes are being converted, a barcode that is not 13
-                            // or 8 characters long and does not start with "2" becomes the
+                            // When invalid barcodes are being converted, a non-empty barcode that
+                            // is not 13 or 8 characters long and does not start with "2" becomes the
                             // internal code. SelecionarProduto leaves CodigoBarra empty for these
                             // codes.
                             if (codigoBarrasInvalido == (int) FazerConversao.Sim)
                             {
                                 if (row.ItemArray[indice].ToString().Length != 13 &&
                                     row.ItemArray[indice].ToString().Length != 8 &&
+                                    row.ItemArray[indice].ToString().Length != 0 &&
                                     !row.ItemArray[indice].ToString().StartsWith("2"))
                                 {
                                     produtoEServical.CodigoInterno = Convert.ToString(row.ItemArray[indice]);
@@ -1121,6 +1122,7 @@ namespace FrameworkConversorG5.Dbf.SelecionarInformacoes
                             {
                                 if (row.ItemArray[indice].ToString().Length != 13 &&
                                     row.ItemArray[indice].ToString().Length != 8 &&
+                                    row.ItemArray[indice].ToString().Length != 0 &&
                                     !row.ItemArray[indice].ToString().StartsWith("2"))
                                 {
                                     produtoEServical.CodigoInterno = Convert.ToString(row.ItemArray[indice]);

@@ -59,6 +59,8 @@ namespace Testes
             Assert.Equal("2|2|4|5", string.Join("|", produto("CARNE BOVINA").IdSubGrupo, produto("CARNE BOVINA").IdTributacaoFederal,
                 produto("CARNE BOVINA").IdNcm, empresa("CARNE BOVINA").ProdutoEmpresa.IdTributacaoEstadual));
             Assert.Equal(10m, produto("KIT PARAFUSOS").Produto.Composicao.Componentes.Single().Quantidade);
+            // A product with no VENDAVEL flag is inactive.
+            Assert.False(produto("PARAFUSO").Ativo);
 
             // Grades: one per product, its cells with their quantities.
             Assert.Equal(2, Armazem.Grades().Count);

@@ -1026,9 +1026,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     var grupo =
                         _grupo.FirstOrDefault(p => p.Id == Convert.ToInt32(dataRow.ItemArray[5]));
 
-                    // A subgroup whose GRUPOID is not 1 ends the method, and no later subgroups
-                    // are added.
-                    if (grupo == null) return;
+                    // A subgroup whose GRUPOID is not 1 is skipped.
+                    if (grupo == null) continue;
                     // Room for 1000 subgroups. Slots fill in order, and a further subgroup throws.
                     grupo.SubGrupos = grupo.SubGrupos ?? new SubGrupoCompletoDto[1000];
 
@@ -1810,8 +1809,8 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                     else produtoEServicoDto.DataInclusao = Convert.ToDateTime(null);
 
                     _campo = "Ativo - ProdutoEServico";
-                    // Convert.ToBoolean on the vendavel value. A NULL vendavel becomes false.
-                    produtoEServicoDto.Ativo = Convert.ToBoolean(dataRow.ItemArray[5]);
+                    // The vendavel flag, a number or its text ('1'). A NULL vendavel becomes false.
+                    produtoEServicoDto.Ativo = dataRow.ItemArray[5] != DBNull.Value && Convert.ToBoolean(Convert.ToInt32(dataRow.ItemArray[5]));
 
                     _campo = "Observação - ProdutoEServico";
                     if (dataRow.ItemArray[6] != DBNull.Value)

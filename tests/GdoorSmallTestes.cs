@@ -95,7 +95,7 @@ namespace Testes
             Assert.Equal("80010000 4", Endereco(distribuidora));
             Assert.Equal(new[] { "Fax", "Principal" }, Telefones(distribuidora));
 
-            // Customer and supplier; its city is in lower case and it has no e-mail.
+            // Customer and supplier; its city is in lower case and it has no e-mail and no IE.
             var joao = Pessoa("João Pereira");
             Assert.Equal("Cliente Fornecedor Fisica", Papeis(joao));
             Assert.Equal(3, joao.TipoCadastro);

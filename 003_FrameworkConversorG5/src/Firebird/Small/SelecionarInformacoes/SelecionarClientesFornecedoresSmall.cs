@@ -343,7 +343,10 @@ namespace FrameworkConversorG5.Firebird.Small.SelecionarInformacoes
                     else documento.Tipo = ConversorServicoG5.ServiceReference.Documento.Rg;
 
                     _campo = "Documento - Cliente";
-                    documento.Numero = (string)dr.ItemArray[1];
+                    if (dr.ItemArray[1] != DBNull.Value)
+                        documento.Numero = (string)dr.ItemArray[1];
+                    else
+                        documento.Numero = null;
                     documento.DataExpedicao = null;
                     documento.OrgaoEmissor = null;
                     documento.DataValidade = null;

@@ -128,9 +128,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     fisica.NomeMae = item.ItemArray[3] != DBNull.Value ? (string)item.ItemArray[3] : (string)null;
                     _campo = "Data Nascimento - Cliente";
                     fisica.DataNascimento = item.ItemArray[4] != DBNull.Value ? Convert.ToDateTime(item.ItemArray[4]) : default(DateTime?);
-                    // The sex column is selected but not read, so every individual is stored as
-                    // male.
-                    fisica.Sexo = Sexo.Masculino;
+                    // Only the text "Feminino" gives a woman; any other value is stored as male.
+                    fisica.Sexo = item.ItemArray[5].ToString() == "Feminino" ? Sexo.Feminino : Sexo.Masculino;
                     _campo = "Apelido - Cliente";
                     fisica.Apelido = item.ItemArray[6] != DBNull.Value ? (string)item.ItemArray[6] : (string)null;
                     _campo = "Conjuge - Cliente";

@@ -39,8 +39,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                         "fisica.sexo, fisica.apelido, fisica.conjuge, fisica.municipioid from fisica " +
                         "where fisica.origem = 'FARMACEUTICO'");
 
-                // Columns come by position from the explicit select list. Index 1 (origem), 5
-                // (sexo) and 8 (municipioid) are selected but not read.
+                // Columns come by position from the explicit select list. Index 1 (origem) and 8
+                // (municipioid) are selected but not read.
                 foreach (DataRow dr in dateTable.Rows)
                 {
                     var pf = new FisicaCompletaDto();
@@ -48,8 +48,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                     _campo = "Nome Pai - Farmaceutico"; if (dr.ItemArray[2] != DBNull.Value) { pf.NomePai = (string)dr.ItemArray[2]; } else { pf.NomePai = null; }
                     _campo = "Nome Mãe - Farmaceutico"; if (dr.ItemArray[3] != DBNull.Value) { pf.NomeMae = (string)dr.ItemArray[3]; } else { pf.NomeMae = null; }
                     _campo = "Data Nascimento - Farmaceutico"; if (dr.ItemArray[4] != DBNull.Value) { pf.DataNascimento = Convert.ToDateTime(dr.ItemArray[4]); } else { pf.DataNascimento = null; }
-                    // Sexo is always set to Masculino. The source column is not used.
-                    pf.Sexo = Sexo.Masculino;
+                    // Only the text "Feminino" gives a woman; any other value is stored as male.
+                    pf.Sexo = dr.ItemArray[5].ToString() == "Feminino" ? Sexo.Feminino : Sexo.Masculino;
                     _campo = "Apelido - Farmaceutico"; if (dr.ItemArray[6] != DBNull.Value) { pf.Apelido = (string)dr.ItemArray[6]; } else { pf.Apelido = null; }
                     _campo = "Conjuge - Farmaceutico"; if (dr.ItemArray[7] != DBNull.Value) { pf.Conjuge = (string)dr.ItemArray[7]; } else { pf.Conjuge = null; }
                     pf.Profissao = null;

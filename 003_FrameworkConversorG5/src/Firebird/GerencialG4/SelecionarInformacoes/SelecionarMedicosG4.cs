@@ -97,8 +97,8 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
                         fisica.DataNascimento = null;
                     }
 
-                    // Column 5 (sexo) is selected but not read. Every record gets the same value.
-                    fisica.Sexo = Sexo.Masculino;
+                    // Only the text "Feminino" gives a woman; any other value is stored as male.
+                    fisica.Sexo = row.ItemArray[5].ToString() == "Feminino" ? Sexo.Feminino : Sexo.Masculino;
 
                     _campo = "Apelido - Médico";
                     if (row.ItemArray[6] != System.DBNull.Value)

@@ -63,10 +63,13 @@ namespace Testes
             Assert.False(produto("PARAFUSO").Ativo);
 
             // Grades: one per product, its cells with their quantities.
-            Assert.Equal(2, Armazem.Grades().Count);
+            Assert.Equal(4, Armazem.Grades().Count);
             Assert.Equal(ClassificacaoDosProdutos.Grade, produto("CAMISETA").Produto.Classificacao);
             Assert.Equal(new[] { 3m, 5m }, empresa("CAMISETA").ProdutoEmpresa.ProdutoGrades.Select(g => g.Quantidade).OrderBy(q => q));
             Assert.Equal(new[] { 2m }, empresa("BONE").ProdutoEmpresa.ProdutoGrades.Select(g => g.Quantidade));
+            // Product 9, column 11, row 3 and product 91, column 1, row 3 get different barcodes.
+            Assert.NotEqual(empresa("TENIS").ProdutoEmpresa.ProdutoGrades.Single().Barras,
+                empresa("MEIA").ProdutoEmpresa.ProdutoGrades.Single().Barras);
 
             // Services: the ISS rule of their rate, added when the shared rules lack it.
             Assert.Equal(4, empresa("INSTALACAO").ServicoEmpresa.IdTributacaoMunicipal);

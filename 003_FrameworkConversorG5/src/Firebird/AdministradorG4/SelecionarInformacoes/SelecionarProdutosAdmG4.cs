@@ -1576,10 +1576,10 @@ namespace FrameworkConversorG5.Firebird.AdministradorG4.SelecionarInformacoes
                                                     _codigo = Convert.ToInt32(dataRowCerto.ItemArray[0]);
                                                     produtoGradeDto.Id = Convert.ToInt32(dataRowCerto.ItemArray[0]);
                                                     // String concatenation, not addition. For product
-                                                    // 123, column 2 and row 1, the result is "G12321",
-                                                    // so different cells can produce the same code.
+                                                    // 123, column 2 and row 1, the result is "G123-2-1";
+                                                    // the separators keep different cells apart.
                                                     produtoGradeDto.Barras = "G" + Convert.ToInt32(dataRowCerto.ItemArray[0]) +
-                                                                             gradeColuna.Id + gradeLinha.Id;
+                                                                             "-" + gradeColuna.Id + "-" + gradeLinha.Id;
                                                     produtoGradeDto.Quantidade = Convert.ToDecimal(tipoControle);
                                                     produtoGradeDto.IdGradeColuna = gradeColuna.Id;
                                                     produtoGradeDto.IdGradeLinha = gradeLinha.Id;

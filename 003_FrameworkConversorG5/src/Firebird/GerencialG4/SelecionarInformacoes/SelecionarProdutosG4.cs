@@ -2096,10 +2096,10 @@ namespace FrameworkConversorG5.Firebird.GerencialG4.SelecionarInformacoes
 
                                                                     // The barcode is the concatenation of the literal
                                                                     // "G", the product code, the deduplicated column id
-                                                                    // and the deduplicated line id, with no separator.
+                                                                    // and the deduplicated line id, separated by "-".
                                                                     // For example, product 15 with column id 2 and line
-                                                                    // id 3 gives "G1523".
-                                                                    produtoGrade.Barras = "G" + Convert.ToInt32(dataRowCerto.ItemArray[0]) + gradeColunaCertoCompletaDto.Id + gradeLinhaCompletaDto.Id;
+                                                                    // id 3 gives "G15-2-3".
+                                                                    produtoGrade.Barras = "G" + Convert.ToInt32(dataRowCerto.ItemArray[0]) + "-" + gradeColunaCertoCompletaDto.Id + "-" + gradeLinhaCompletaDto.Id;
 
                                                                     produtoGrade.Quantidade = Convert.ToDecimal(quantidadeGrade);
 
